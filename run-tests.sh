@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Installs what is missing, builds the program and the tests, and runs the tests under Mono and Xvfb.
+set -e
+cd "$(dirname "$0")"
+bash install.sh
+dotnet build -c Release tests/Live_Prospector.Tests -v q -nologo
+runner=$(ls ~/.nuget/packages/xunit.runner.console/*/tools/net48/xunit.console.exe | tail -n 1)
+cd tests/Live_Prospector.Tests/bin/Release/net48
+set +e
+xvfb-run -a mono "$runner" Live_Prospector.Tests.dll -noshadow -parallel none | tee /tmp/lp-tests.log
+status=${PIPESTATUS[0]}
+summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/lp-tests.log | tail -n 1)
+read -r total errors failed <<< "$(echo "$summary" | grep -o '[0-9]*' | tr '\n' ' ')"
+failed=$((${errors:-0} + ${failed:-0}))
+echo "$((total - failed)) passed, $failed failed"
+[ -n "$summary" ] && [ "$status" -eq 0 ] && [ "$total" -gt 0 ]
