@@ -6,6 +6,11 @@ bash install.sh
 dotnet build -c Release tests/Live_Prospector.Tests -v q -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/*/tools/net48/xunit.console.exe | tail -n 1)
 cd tests/Live_Prospector.Tests/bin/Release/net48
+# The SMTP server's replacement (Debian's python3-aiosmtpd) keeps each mail it takes in a maildir.
+export LP_MAILDIR=$(mktemp -d)/mail
+/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$LP_MAILDIR" &
+smtp=$!
+trap 'kill $smtp 2>/dev/null' EXIT
 set +e
 xvfb-run -a mono "$runner" Live_Prospector.Tests.dll -noshadow -parallel none | tee /tmp/lp-tests.log
 status=${PIPESTATUS[0]}

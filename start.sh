@@ -8,7 +8,11 @@ dotnet build -c Release src -v q -nologo
 mkdir -p run/data
 [ -f run/data/message.csv ] || cp src/data/message.csv run/data/
 cd run
+# The SMTP server's replacement: an SMTP account with host 127.0.0.1, port 2525 delivers to run/mail.
+/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox mail &
+trap 'kill $! 2>/dev/null' EXIT
 if [ -z "$DISPLAY" ]; then
-  exec xvfb-run -a mono ../src/bin/Release/net48/Live_Prospector.exe
+  xvfb-run -a mono ../src/bin/Release/net48/Live_Prospector.exe
+else
+  mono ../src/bin/Release/net48/Live_Prospector.exe
 fi
-exec mono ../src/bin/Release/net48/Live_Prospector.exe

@@ -1,5 +1,8 @@
+using Live_Prospector.Dialog;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -62,6 +65,71 @@ namespace Live_Prospector.Tests
         public static object Call(object target, string name, params object[] args)
         {
             return target.GetType().GetMethod(name, ANY).Invoke(target, args);
+        }
+
+        /// <summary>The texts of the message boxes the program showed.</summary>
+        public static List<string> Messages = new List<string>();
+        static readonly Queue<object> answers = new Queue<object>();
+        static System.Windows.Forms.Timer answerer;
+
+        /// <summary>
+        /// Answers the program's next dialogs in turn, as a user would: a string is typed as the
+        /// file name of a file dialog, an int[2] as FrmSelect's start and end row, a DialogResult
+        /// clicks that message box button (other message boxes get their first button).
+        /// </summary>
+        public static void Answer(params object[] next)
+        {
+            Messages.Clear();
+            answers.Clear();
+            foreach (object answer in next)
+                answers.Enqueue(answer);
+            if (answerer == null)
+            {
+                answerer = new System.Windows.Forms.Timer { Interval = 100 };
+                answerer.Tick += (s, e) => AnswerOpenDialogs();
+            }
+            answerer.Start();
+        }
+
+        static void AnswerOpenDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                string kind = form.GetType().Name;
+                if (kind == "MessageBoxForm")
+                {
+                    Messages.Add(Get<string>(form, "msgbox_text"));
+                    Button[] buttons = Get<Button[]>(form, "buttons");
+                    Button button = buttons.FirstOrDefault(b => b != null && answers.Count > 0 && answers.Peek() is DialogResult
+                        && b.DialogResult == (DialogResult)answers.Peek()) ?? buttons.First(b => b != null);
+                    if (answers.Count > 0 && answers.Peek() is DialogResult)
+                        answers.Dequeue();
+                    button.PerformClick();
+                }
+                else if (form is FrmSelect select && answers.Count > 0)
+                {
+                    int[] range = (int[])answers.Dequeue();
+                    select.tb_start.Text = range[0].ToString();
+                    select.tb_end.Text = range[1].ToString();
+                    select.DialogResult = DialogResult.OK;
+                }
+                else if (kind == "DialogForm" && answers.Count > 0)
+                {
+                    List<System.Windows.Forms.Control> all = Descendants(form).ToList();
+                    all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answers.Dequeue();
+                    all.OfType<Button>().First(b => new[] { "Open", "Save" }.Contains(b.Text.Replace("&", ""))).PerformClick();
+                }
+            }
+        }
+
+        static IEnumerable<System.Windows.Forms.Control> Descendants(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (System.Windows.Forms.Control grandchild in Descendants(child))
+                    yield return grandchild;
+            }
         }
 
         /// <summary>Runs the UI's messages until the condition holds, at most the given seconds.</summary>
