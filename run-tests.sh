@@ -7,8 +7,8 @@ dotnet build -c Release tests/Live_Prospector.Tests -v q -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/*/tools/net48/xunit.console.exe | tail -n 1)
 cd tests/Live_Prospector.Tests/bin/Release/net48
 # The SMTP server's replacement (Debian's python3-aiosmtpd) keeps each mail it takes in a maildir.
-export LP_MAILDIR=$(mktemp -d)/mail
-/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$LP_MAILDIR" &
+export LP_MAILDIR=$(mktemp -d)/mail LP_SMTP_PORT=${LP_SMTP_PORT:-2525}
+/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:$LP_SMTP_PORT -c aiosmtpd.handlers.Mailbox "$LP_MAILDIR" &
 smtp=$!
 trap 'kill $smtp 2>/dev/null' EXIT
 set +e

@@ -67,6 +67,24 @@ namespace Live_Prospector.Tests
             return target.GetType().GetMethod(name, ANY).Invoke(target, args);
         }
 
+        /// <summary>
+        /// Stores an SMTP account on the SMTP server's replacement that run-tests.sh starts, and
+        /// gives the maildir where that server keeps what it receives.
+        /// </summary>
+        public static string UseSmtp(string email = "sender@example.com")
+        {
+            File.WriteAllText("data/smtp.csv", "Email,Password,Host,Port\r\n" + email + ",,127.0.0.1," +
+                (Environment.GetEnvironmentVariable("LP_SMTP_PORT") ?? "2525") + "\r\n");
+            return Environment.GetEnvironmentVariable("LP_MAILDIR");
+        }
+
+        /// <summary>The mails the SMTP replacement received, each as its raw text.</summary>
+        public static List<string> Mails(string maildir)
+        {
+            string folder = Path.Combine(maildir, "new");
+            return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(File.ReadAllText).ToList() : new List<string>();
+        }
+
         /// <summary>The texts of the message boxes the program showed.</summary>
         public static List<string> Messages = new List<string>();
         static readonly Queue<object> answers = new Queue<object>();
