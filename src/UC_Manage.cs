@@ -245,10 +245,6 @@ namespace Live_Prospector.Control
         /// </summary>
         public void Search_Start()
         {
-            GetConnectionDefault();
-
-
-
             // Mode names must match the comboBox1 items exactly; any other text runs no mode in
             // this switch.
             switch (comboBox1.Text)
