@@ -131,13 +131,24 @@ namespace Live_Prospector.Tests
                     select.tb_end.Text = range[1].ToString();
                     select.DialogResult = DialogResult.OK;
                 }
-                else if (kind == "DialogForm" && answers.Count > 0)
+                else if (kind == "DialogForm" && answers.Count > 0 && !Listing(form))
                 {
                     List<System.Windows.Forms.Control> all = Descendants(form).ToList();
                     all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answers.Dequeue();
                     all.OfType<Button>().First(b => new[] { "Open", "Save" }.Contains(b.Text.Replace("&", ""))).PerformClick();
                 }
             }
+        }
+
+        /// <summary>
+        /// True while Mono's file dialog still lists its folder on a worker thread: closing it then
+        /// makes that thread's BeginInvoke throw and ends the test process.
+        /// </summary>
+        static bool Listing(Form form)
+        {
+            object vfs = typeof(FileDialog).GetField("vfs", ANY).GetValue(Get<CommonDialog>(form, "owner"));
+            Thread worker = vfs == null ? null : Get<Thread>(vfs, "worker");
+            return worker != null && worker.IsAlive;
         }
 
         static IEnumerable<System.Windows.Forms.Control> Descendants(System.Windows.Forms.Control parent)
