@@ -15,10 +15,11 @@ dotnet stubs/Site/bin/Release/net10.0/Site.dll &
 site=$!
 trap 'kill $smtp $site 2>/dev/null' EXIT
 export CHROME_ARGUMENTS="--no-sandbox;--host-resolver-rules=MAP * 127.0.0.1:8443;--ignore-certificate-errors"
+log=$(mktemp)
 set +e
-(cd tests/Live_Prospector.Tests/bin/Release/net48 && xvfb-run -a mono "$runner" Live_Prospector.Tests.dll -noshadow -parallel none "$@") | tee /tmp/lp-tests.log
+(cd tests/Live_Prospector.Tests/bin/Release/net48 && xvfb-run -a mono "$runner" Live_Prospector.Tests.dll -noshadow -parallel none "$@") | tee "$log"
 status=${PIPESTATUS[0]}
-summary=$(grep -ao 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/lp-tests.log | tail -n 1)
+summary=$(grep -ao 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -n 1)
 read -r total errors failed <<< "$(echo "$summary" | grep -o '[0-9]*' | tr '\n' ' ')"
 failed=$((${errors:-0} + ${failed:-0}))
 echo "$((total - failed)) passed, $failed failed"

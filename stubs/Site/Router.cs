@@ -1,5 +1,5 @@
-// Dispatches the stand-in site's requests by host (see Program.cs); serves the log and the
-// people's pictures on any host.
+// Dispatches the stand-in site's requests by host (see Program.cs); serves the log, the reset to
+// the seed and the people's pictures on any host.
 using System.Text.Json;
 
 namespace StandIn;
@@ -14,6 +14,11 @@ public static class Router
             context.Response.ContentType = "application/json";
             lock (state.Log)
                 context.Response.Body.WriteAsync(JsonSerializer.SerializeToUtf8Bytes(state.Log)).AsTask().Wait();
+            return;
+        }
+        if (path == "/standin/reset")
+        {
+            state.Reset();
             return;
         }
         if (path.StartsWith("/img/"))

@@ -37,14 +37,26 @@ public class Seed
 
 public class State
 {
-    public readonly Seed Data;
+    public Seed Data;
     public readonly int HttpPort;
+    readonly string seedPath;
     public readonly List<Dictionary<string, string>> Log = new();
 
     public State(string seedPath, int httpPort)
     {
-        Data = JsonSerializer.Deserialize<Seed>(File.ReadAllText(seedPath));
+        this.seedPath = seedPath;
         HttpPort = httpPort;
+        Reset();
+    }
+
+    /// <summary>Back to the seed, with an empty log (a test's starting point).</summary>
+    public void Reset()
+    {
+        lock (Log)
+        {
+            Data = JsonSerializer.Deserialize<Seed>(File.ReadAllText(seedPath));
+            Log.Clear();
+        }
     }
 
     public Person Person(string id) => Data.people.FirstOrDefault(p => p.id == id);

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Xunit;
@@ -24,27 +25,75 @@ namespace Live_Prospector.Tests
                 return new JavaScriptSerializer().Deserialize<List<Dictionary<string, string>>>(client.DownloadString("http://127.0.0.1:8080/standin/log"));
         }
 
-        static UC_Manage Open()
+        /// <summary>Puts the stand-in back to its seed, then starts the program on the Manage screen.</summary>
+        static UC_Manage Open(string location = "")
         {
             TestHelper.NewWorkFolder();
+            using (var client = new WebClient())
+                client.UploadString("http://127.0.0.1:8080/standin/reset", "");
+            new CRegistry().SetRegistry("clean_location", location);
             UC_Manage manage = TestHelper.Show<UC_Manage>(TestHelper.Start());
             manage.LinkedinAccount.SelectedItem = TestHelper.USER;
             Application.DoEvents();
+            TestHelper.Get<TextBox>(manage, "tb_message").Text = "Shall we talk?";
             return manage;
         }
 
-        [Fact]
-        public void StartCollectsConnectionsUpToTheLimit()
+        static IEnumerable<string> Logged(string action, string key)
         {
-            UC_Manage manage = Open();
-            TestHelper.Get<TextBox>(manage, "tb_limit").Text = "2";
+            return SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
+        }
+
+        [Fact]
+        public void StartCollectsAndMessagesConnectionsAndRemovesThoseOutsideTheLocationFilter()
+        {
+            UC_Manage manage = Open("london");
+            System.IO.File.WriteAllText("data/message_history.txt", "Bob Ray " + TestHelper.USER + Environment.NewLine);
+            TestHelper.Get<TextBox>(manage, "tb_limit").Text = "3";
+            TestHelper.Get<CheckBox>(manage, "cb_message").Checked = true;
             TestHelper.Call(manage, "btn_Start_Click", null, EventArgs.Empty);
-            TestHelper.WaitFor(() => new CCsv().ReadCsv<CLinkedinCleanUser>(UC_Manage.CleanPath).Count == 2 && !manage.SearchThread_Thread.IsAlive, 300);
+            TestHelper.WaitFor(() => !manage.SearchThread_Thread.IsAlive, 400);
             var stored = new CCsv().ReadCsv<CLinkedinCleanUser>(UC_Manage.CleanPath);
             Assert.Equal(new[] { "Ann Lee", "Bob Ray" }, stored.Select(u => u.Username));
-            Assert.Equal("ann.lee@northwind.example\r\n+49 30 1234567", stored[0].Email.Replace(Environment.NewLine, "\r\n"));
+            Assert.Equal("ann.lee@northwind.example" + Environment.NewLine + "+49 30 1234567", stored[0].Email);
             Assert.Equal("https://www.linkedin.com/in/ann-lee/", stored[0].Linkedin);
             Assert.Equal(2, TestHelper.Get<DataGridView>(manage, "dgv_linkedin").Rows.Count);
+            Assert.Equal(new[] { "ann-lee" }, Logged("message", "to"));
+            Assert.Contains("Shall we talk?", Logged("message", "text").Single());
+            Assert.Equal(new[] { "cy-dunn" }, Logged("remove", "person"));
+        }
+
+        [Fact]
+        public void MessageSendsTheTemplateToEveryCheckedRowEvenWhenSentBefore()
+        {
+            UC_Manage manage = Open();
+            new CCsv().SaveCsv(new List<CLinkedinCleanUser> {
+                new CLinkedinCleanUser { Username = "Dee Ward", Linkedin = "https://www.linkedin.com/in/dee-ward/", Account = TestHelper.USER },
+                new CLinkedinCleanUser { Username = "Bob Ray", Linkedin = "https://www.linkedin.com/in/bob-ray/", Account = TestHelper.USER },
+                new CLinkedinCleanUser { Username = "Ann Lee", Linkedin = "https://www.linkedin.com/in/ann-lee/", Account = TestHelper.USER } }, UC_Manage.CleanPath);
+            System.IO.File.WriteAllText("data/message_history.txt", "Dee Ward " + TestHelper.USER + Environment.NewLine);
+            DataGridView grid = TestHelper.Get<DataGridView>(manage, "dgv_linkedin");
+            manage.LinkedinAccount.SelectedIndex = -1;
+            manage.LinkedinAccount.SelectedItem = TestHelper.USER;
+            TestHelper.WaitFor(() => grid.Rows.Count == 3);
+            grid.Rows[0].Cells[0].Value = true;
+            grid.Rows[1].Cells[0].Value = true;
+            TestHelper.Get<CheckBox>(manage, "cb_duplicate").Checked = true;
+            TestHelper.Call(manage, "btn_Send_Click", null, EventArgs.Empty);
+            Thread messages = TestHelper.Get<Thread>(manage, "messageThread_Thread");
+            TestHelper.WaitFor(() => !messages.IsAlive, 200);
+            Assert.Equal(new[] { "dee-ward", "bob-ray" }, Logged("message", "to"));
+            Assert.All(Logged("message", "text"), text => Assert.Contains("Shall we talk?", text));
+        }
+
+        [Fact]
+        public void WithdrawInvitesWithdrawsThoseOlderThanTheChosenDaysAcrossPages()
+        {
+            UC_Manage manage = Open();
+            TestHelper.Call(manage, "btn_withdraw_Click", null, EventArgs.Empty);
+            TestHelper.WaitFor(() => !manage.SearchThread_Thread.IsAlive, 500);
+            Assert.Equal(new[] { "hal-ames-7", "abe-drake-60", "kay-grant-130", "kay-irwin-170" }, Logged("withdraw", "person"));
+            Assert.True(manage.Controls.Find("btn_withdraw", true)[0].Enabled);
         }
     }
 }
