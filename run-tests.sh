@@ -11,10 +11,11 @@ export LP_MAILDIR=$(mktemp -d)/mail LP_SMTP_PORT=${LP_SMTP_PORT:-2525}
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:$LP_SMTP_PORT -c aiosmtpd.handlers.Mailbox "$LP_MAILDIR" &
 smtp=$!
 # The stand-in site (stubs/Site); Chrome reaches it through CHROME_ARGUMENTS.
+export SITE_HTTPS_PORT=${SITE_HTTPS_PORT:-8443} SITE_HTTP_PORT=${SITE_HTTP_PORT:-8080}
 dotnet stubs/Site/bin/Release/net10.0/Site.dll &
 site=$!
 trap 'kill $smtp $site 2>/dev/null' EXIT
-export CHROME_ARGUMENTS="--no-sandbox;--host-resolver-rules=MAP * 127.0.0.1:8443;--ignore-certificate-errors"
+export CHROME_ARGUMENTS="--no-sandbox;--host-resolver-rules=MAP * 127.0.0.1:$SITE_HTTPS_PORT;--ignore-certificate-errors"
 log=$(mktemp)
 set +e
 (cd tests/Live_Prospector.Tests/bin/Release/net48 && xvfb-run -a mono "$runner" Live_Prospector.Tests.dll -noshadow -parallel none "$@") | tee "$log"

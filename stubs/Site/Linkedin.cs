@@ -7,10 +7,14 @@ using static StandIn.Router;
 
 namespace StandIn;
 
-public static class Linkedin
+public static partial class Linkedin
 {
+    /// <summary>The pages other files add (each returns false when the path is not its own).</summary>
+    static readonly List<Func<HttpContext, State, Account, string, Task<bool>>> pages = new();
+
     const string SITE = "https://www.linkedin.com";
     const int CARDS = 10, SENT_PAGE = 100;
+    static readonly string[] actions = { "/standin/message", "/standin/remove", "/standin/withdraw" };
 
     public static async Task Handle(HttpContext context, State state, string path)
     {
@@ -37,7 +41,7 @@ public static class Linkedin
             context.Response.Redirect("/uas/login");
             return;
         }
-        if (request.Method == "POST")
+        if (request.Method == "POST" && actions.Contains(path))
         {
             await Act(context, state, account, path);
             return;
@@ -55,7 +59,12 @@ public static class Linkedin
         else if (path == "/mynetwork/invitation-manager/sent/")
             await Sent(context, state, account, int.TryParse(request.Query["page"], out int page) ? page : 1);
         else
+        {
+            foreach (var handler in pages)
+                if (await handler(context, state, account, path))
+                    return;
             context.Response.StatusCode = 404;
+        }
     }
 
     /// <summary>What the pages' scripts post: a message sent, a connection removed, an invitation withdrawn.</summary>
@@ -77,9 +86,6 @@ public static class Linkedin
                     account.sent.Where(i => i.person == data["person"]).ToList().ForEach(i => i.withdrawn = true);
                 state.Record("withdraw", account.username, ("person", data["person"]));
                 break;
-            default:
-                context.Response.StatusCode = 404;
-                return;
         }
         await context.Response.WriteAsync("ok");
     }

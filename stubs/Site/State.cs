@@ -29,7 +29,7 @@ public class Account
     public List<Invitation> sent { get; set; } = new();
 }
 
-public class Seed
+public partial class Seed
 {
     public List<Account> accounts { get; set; } = new();
     public List<Person> people { get; set; } = new();

@@ -3,9 +3,7 @@ using Live_Prospector.Control;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Threading;
-using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Xunit;
 using static Live_Prospector.Classes.CCsv;
@@ -18,19 +16,11 @@ namespace Live_Prospector.Tests
     /// </summary>
     public class ManageBrowserTests
     {
-        /// <summary>The stand-in site's log of what the program did there.</summary>
-        public static List<Dictionary<string, string>> SiteLog()
-        {
-            using (var client = new WebClient())
-                return new JavaScriptSerializer().Deserialize<List<Dictionary<string, string>>>(client.DownloadString("http://127.0.0.1:8080/standin/log"));
-        }
-
         /// <summary>Puts the stand-in back to its seed, then starts the program on the Manage screen.</summary>
         static UC_Manage Open(string location = "")
         {
             TestHelper.NewWorkFolder();
-            using (var client = new WebClient())
-                client.UploadString("http://127.0.0.1:8080/standin/reset", "");
+            TestHelper.ResetSite();
             new CRegistry().SetRegistry("clean_location", location);
             UC_Manage manage = TestHelper.Show<UC_Manage>(TestHelper.Start());
             manage.LinkedinAccount.SelectedItem = TestHelper.USER;
@@ -41,7 +31,7 @@ namespace Live_Prospector.Tests
 
         static IEnumerable<string> Logged(string action, string key)
         {
-            return SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
+            return TestHelper.SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
         }
 
         [Fact]

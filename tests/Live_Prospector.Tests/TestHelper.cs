@@ -85,6 +85,26 @@ namespace Live_Prospector.Tests
             return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(File.ReadAllText).ToList() : new List<string>();
         }
 
+        /// <summary>The stand-in site's address for a path, on its plain HTTP port.</summary>
+        public static string Site(string path)
+        {
+            return "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SITE_HTTP_PORT") ?? "8080") + path;
+        }
+
+        /// <summary>Puts the stand-in site back to its seed, with an empty log.</summary>
+        public static void ResetSite()
+        {
+            using (var client = new System.Net.WebClient())
+                client.UploadString(Site("/standin/reset"), "");
+        }
+
+        /// <summary>The stand-in site's log of what the program did there.</summary>
+        public static List<Dictionary<string, string>> SiteLog()
+        {
+            using (var client = new System.Net.WebClient())
+                return new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<List<Dictionary<string, string>>>(client.DownloadString(Site("/standin/log")));
+        }
+
         /// <summary>The texts of the message boxes the program showed.</summary>
         public static List<string> Messages = new List<string>();
         static readonly Queue<object> answers = new Queue<object>();
