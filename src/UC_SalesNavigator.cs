@@ -1568,7 +1568,7 @@ namespace Live_Prospector.Control
         }
         /// <summary>
         /// Rebuilds a lead from grid cells by the layout AddPeople uses; any null cell throws a
-        /// NullReferenceException to the caller. Cell 11 is read into Username.
+        /// NullReferenceException to the caller.
         /// </summary>
         SalesNavigator GetSalesNavigator(int i)
         {
@@ -1583,7 +1583,7 @@ namespace Live_Prospector.Control
                 URL = dataGridView_Contact.Rows[i].Cells[8].Value.ToString(),
                 Invite = dataGridView_Contact.Rows[i].Cells[9].Value.ToString(),
                 GroupName = dataGridView_Contact.Rows[i].Cells[10].Value.ToString(),
-                Username = dataGridView_Contact.Rows[i].Cells[11].Value.ToString(),
+                GroupLink = dataGridView_Contact.Rows[i].Cells[11].Value.ToString(),
             };
         }
 
