@@ -530,7 +530,10 @@ namespace Live_Prospector.Control
                         {
                             try
                             {
-                                var CLinkedin = cCompany;
+                                var CLinkedin = NewCompany();
+                                CLinkedin.Website = cCompany.Website;
+                                CLinkedin.Company = cCompany.Company;
+                                CLinkedin.Link = cCompany.Link;
                                 // Username comes from the anchor text and is the key CheckCompany
                                 // and Delete match on.
                                 CLinkedin.Username = item.Text;

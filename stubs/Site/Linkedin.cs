@@ -1,6 +1,6 @@
 // The stand-in for the professional network's pages (www.linkedin.com) that the program drives:
-// sign-in, feed, connections, profiles with contact info, messaging and removal, and the sent
-// invitations manager. Built from the seed data; actions are logged (see Program.cs).
+// sign-in, feed, connections, profiles with contact info, messaging, removal and connection
+// requests, and the sent invitations manager. Built from the seed data; actions are logged (see Program.cs).
 using System.Text;
 using System.Text.RegularExpressions;
 using static StandIn.Router;
@@ -9,8 +9,18 @@ namespace StandIn;
 
 public static partial class Linkedin
 {
-    /// <summary>The pages other files add (each returns false when the path is not its own).</summary>
-    static readonly List<Func<HttpContext, State, Account, string, Task<bool>>> pages = new();
+    /// <summary>
+    /// The pages other files add through AddPages in a static field initializer (each handler
+    /// returns false when the path is not its own); created on first use, whatever the order of
+    /// the initializers.
+    /// </summary>
+    static List<Func<HttpContext, State, Account, string, Task<bool>>> pages;
+
+    static bool AddPages(Func<HttpContext, State, Account, string, Task<bool>> handler)
+    {
+        (pages ??= new()).Add(handler);
+        return true;
+    }
 
     const string SITE = "https://www.linkedin.com";
     const int CARDS = 10, SENT_PAGE = 100;
@@ -60,7 +70,7 @@ public static partial class Linkedin
             await Sent(context, state, account, int.TryParse(request.Query["page"], out int page) ? page : 1);
         else
         {
-            foreach (var handler in pages)
+            foreach (var handler in pages ?? new())
                 if (await handler(context, state, account, path))
                     return;
             context.Response.StatusCode = 404;
@@ -109,9 +119,12 @@ public static partial class Linkedin
 
     static async Task Profile(HttpContext context, State state, Account account, Person person, bool contactOpen)
     {
-        bool connected;
+        bool connected, invited;
         lock (account)
+        {
             connected = account.connections.Contains(person.id);
+            invited = account.sent.Any(i => i.person == person.id && !i.withdrawn);
+        }
         var conversation = state.Conversation(account.username, person.id);
         string contact = connected ? "Email<br>" + E(person.email) + "<br>Phone<br>" + E(person.phone) : "";
         var html = new StringBuilder();
@@ -121,10 +134,20 @@ public static partial class Linkedin
             "<a href='#' onclick=\"document.getElementById('contact').style.display='block'; return false;\">Contact info</a></div>");
         if (connected)
             html.Append("<button onclick='openMessage()'><span>Message</span></button>" +
-                "<button class='pv-s-profile-actions__overflow-toggle  button-secondary-large-muted mt2' " +
+                "<button aria-label='More actions' class='pv-s-profile-actions__overflow-toggle  button-secondary-large-muted mt2' " +
                 "onclick=\"document.getElementById('menu').style.display='block'\">More actions</button>" +
                 "<div id='menu' style='display:none'><div onclick=\"post('/standin/remove', { person: '" + person.id + "' }).then(function () { " +
                 "document.getElementById('menu').innerHTML = 'Removed'; })\"><span class='pv-s-profile-actions__label'>Remove connection</span></div></div>");
+        else if (invited)
+            html.Append("<button disabled>Pending</button>");
+        else
+            html.Append("<button onclick='invite()'>Connect</button><button aria-label='More actions' " +
+                "onclick=\"document.getElementById('menu').style.display='block'\">More</button><div id='menu' style='display:none'>" +
+                "<span onclick='invite()'>Connect</span></div><div id='invite' style='display:none'><button onclick=\"" +
+                "document.getElementById('note').style.display='block'\">Add a note</button><textarea id='note' name='message' style='display:none'>" +
+                "</textarea><button onclick=\"post('/standin/invite', { to: '" + person.id + "', note: document.getElementById('note').value.trim() });" +
+                " document.getElementById('invite').innerHTML = 'Pending';\"><span>Send</span></button></div>" +
+                "<script>function invite() { document.getElementById('invite').style.display = 'block'; }</script>");
         html.Append("</section><div id='contact' role='dialog' style='display:" + (contactOpen ? "block" : "none") + "'>" +
             "<button onclick=\"document.getElementById('contact').style.display='none'\">Dismiss</button>" +
             "<div class='artdeco-modal__content ember-view'><div class='pv-profile-section__section-info section-info'>" + contact + "</div></div></div>" +

@@ -18,6 +18,8 @@ var state = new State(seed, httpPort);
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Logging.ClearProviders();
+builder.Logging.AddSimpleConsole();
+builder.Logging.SetMinimumLevel(LogLevel.Error);
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
     kestrel.Listen(IPAddress.Loopback, httpsPort, listen => listen.UseHttps(SelfSigned()));

@@ -9,6 +9,8 @@ public static class Router
     public static async Task Handle(HttpContext context, State state)
     {
         string path = context.Request.Path.Value ?? "/";
+        if (Environment.GetEnvironmentVariable("SITE_TRACE") != null)
+            Console.WriteLine(DateTime.Now.ToString("HH:mm:ss ") + context.Request.Method + " " + context.Request.Host + path + context.Request.QueryString);
         if (path == "/standin/log")
         {
             context.Response.ContentType = "application/json";
@@ -31,6 +33,9 @@ public static class Router
         {
             case "www.linkedin.com":
                 await Linkedin.Handle(context, state, path);
+                return;
+            case "app.snov.io":
+                await Snov.Handle(context, state, path);
                 return;
         }
         context.Response.StatusCode = 404;
