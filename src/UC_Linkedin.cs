@@ -604,6 +604,7 @@ namespace Live_Prospector.Control
 
                                     try
                                     {
+                                        searchDriver.FindElement(By.XPath("(//input[@class='mt1'])[3]")).Clear();
                                         searchDriver.FindElement(By.XPath("(//input[@class='mt1'])[3]")).SendKeys(item);
                                     }
                                     catch (Exception)
@@ -863,7 +864,7 @@ namespace Live_Prospector.Control
                         {
                         }
 
-                        if (CheckAttendees(attendess))
+                        if (attendess.Linkedin != "" && CheckAttendees(attendess))
                         {
                             if (cb_visit.Checked)
                             {

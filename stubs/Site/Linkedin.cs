@@ -117,7 +117,8 @@ public static partial class Linkedin
             " document.getElementById('cards').insertAdjacentHTML('beforeend', more.splice(0, " + CARDS + ").join('')); });</script>");
     }
 
-    static async Task Profile(HttpContext context, State state, Account account, Person person, bool contactOpen)
+    /// <summary>The profile; "open" is the open-profile line under the top card ("" for none).</summary>
+    static async Task Profile(HttpContext context, State state, Account account, Person person, bool contactOpen, string open = "")
     {
         bool connected, invited;
         lock (account)
@@ -130,8 +131,9 @@ public static partial class Linkedin
         var html = new StringBuilder();
         html.Append("<section id='profile-card-section'><img class='pv-top-card-profile-picture__image' src='http://127.0.0.1:" + state.HttpPort +
             "/img/" + person.id + ".bmp'><div class='mt2 relative'><h1 class='pv-top-card-section__name inline t-24 t-black t-normal'>" +
-            E(person.name) + "</h1><div>" + E(person.headline) + "</div><div>" + E(person.location) + "</div>" +
-            "<a href='#' onclick=\"document.getElementById('contact').style.display='block'; return false;\">Contact info</a></div>");
+            E(person.name) + "</h1><div>" + E(person.headline) + "</div><div><span class='text-body-small inline t-black--light break-words'>" + E(person.location) + "</span></div>" +
+            "<a href='#' onclick=\"document.getElementById('contact').style.display='block'; return false;\">Contact info</a></div>" +
+            (open == "" ? "" : "<h3 class='truncate text-body-small'>" + E(open) + "</h3>"));
         if (connected)
             html.Append("<button onclick='openMessage()'><span>Message</span></button>" +
                 "<button aria-label='More actions' class='pv-s-profile-actions__overflow-toggle  button-secondary-large-muted mt2' " +

@@ -37,6 +37,9 @@ public static class Router
             case "app.snov.io":
                 await Snov.Handle(context, state, path);
                 return;
+            case "aeroleads.com":
+                await Aeroleads.Handle(context, state, path);
+                return;
         }
         context.Response.StatusCode = 404;
     }
