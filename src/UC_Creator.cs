@@ -438,9 +438,13 @@ namespace Live_Prospector.Control
             {
               try
               {
-                // Only the Username changes per candidate; Link, Event, Company and Website come
+                // Each candidate gets its own record; Link, Event, Company and Website are copied
                 // from the company record built by the caller.
-                CCreatorList company = cCompany;
+                CCreatorList company = NewCompany();
+                company.Link = cCompany.Link;
+                company.Event = cCompany.Event;
+                company.Company = cCompany.Company;
+                company.Website = cCompany.Website;
                 company.Username = item.Text;
                 string id = item.GetAttribute("href");
 
