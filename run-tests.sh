@@ -15,6 +15,8 @@ export SITE_HTTPS_PORT=${SITE_HTTPS_PORT:-8443} SITE_HTTP_PORT=${SITE_HTTP_PORT:
 dotnet stubs/Site/bin/Release/net10.0/Site.dll &
 site=$!
 trap 'kill $smtp $site 2>/dev/null' EXIT
+# The tests put the stand-in back to its seed first: wait until it answers (at most 30 s).
+for i in $(seq 150); do (exec 3<>/dev/tcp/127.0.0.1/$SITE_HTTP_PORT) 2>/dev/null && break; sleep 0.2; done
 export CHROME_ARGUMENTS="--no-sandbox;--host-resolver-rules=MAP * 127.0.0.1:$SITE_HTTPS_PORT;--ignore-certificate-errors"
 log=$(mktemp)
 set +e
