@@ -1,5 +1,5 @@
 // The stand-in for the e-mail finder web app (app.snov.io): its sign-in, the domain search with
-// position filters and paging, each prospect's page (add to list, more details, social links,
+// position filters and paging, each prospect's page (its e-mail, add to list, more details, social links,
 // e-mail, phone, job position), and the finder by name and domain. Built from the seed's finder
 // account and prospects (see Program.cs); adding to a list is logged.
 using System.Text;
@@ -105,7 +105,7 @@ public static class Snov
 
     static async Task Prospect(HttpContext context, Prospect p)
     {
-        await Html(context, p.name, "<h2>" + E(p.name) + "</h2><button class='btn-snovio' onclick=\"document.getElementById('lists').style.display='block'\">" +
+        await Html(context, p.name, "<h2>" + E(p.name) + "</h2>" + (p.email == "" ? "" : "<div class='email__value'>" + E(p.email) + "</div>") + "<button class='btn-snovio' onclick=\"document.getElementById('lists').style.display='block'\">" +
             "Add to list</button><div id='lists' style='display:none'><div onclick=\"post('/standin/list', { prospect: '" + p.id + "', list: 'SSM List' });" +
             " this.parentNode.style.display='none'\">SSM List</div></div>" +
             "<div class='social-links__wrap'>" + (p.linkedin == "" ? "" : "<a href='https://www.linkedin.com/in/" + p.linkedin + "/'>LinkedIn</a>") + "</div>" +
