@@ -14,8 +14,10 @@ public static class Router
         if (path == "/standin/log")
         {
             context.Response.ContentType = "application/json";
+            byte[] log;
             lock (state.Log)
-                context.Response.Body.WriteAsync(JsonSerializer.SerializeToUtf8Bytes(state.Log)).AsTask().Wait();
+                log = JsonSerializer.SerializeToUtf8Bytes(state.Log);
+            await context.Response.Body.WriteAsync(log);
             return;
         }
         if (path == "/standin/reset")

@@ -1,6 +1,6 @@
 // The stand-in for the e-mail finder web app (app.snov.io): its sign-in, the domain search with
-// position filters and paging, each prospect's page (its e-mail, add to list, more details, social links,
-// e-mail, phone, job position), and the finder by name and domain. Built from the seed's finder
+// position filters and paging, each prospect's page (its e-mail, add to list, more details: social
+// links, e-mail, phone, job position), and the finder by name and domain. Built from the seed's finder
 // account and prospects (see Program.cs); adding to a list is logged.
 using System.Text;
 using System.Text.RegularExpressions;
