@@ -113,7 +113,8 @@ namespace Live_Prospector.Tests
         /// <summary>
         /// Answers the program's next dialogs in turn, as a user would: a string is typed as the
         /// file name of a file dialog, an int[2] as FrmSelect's start and end row, a DialogResult
-        /// clicks that message box button (other message boxes get their first button).
+        /// clicks that message box button, found by its text under Mono (other message boxes get
+        /// their first button).
         /// </summary>
         public static void Answer(params object[] next)
         {
@@ -139,7 +140,7 @@ namespace Live_Prospector.Tests
                     Messages.Add(Get<string>(form, "msgbox_text"));
                     Button[] buttons = Get<Button[]>(form, "buttons");
                     Button button = buttons.FirstOrDefault(b => b != null && answers.Count > 0 && answers.Peek() is DialogResult
-                        && b.DialogResult == (DialogResult)answers.Peek()) ?? buttons.First(b => b != null);
+                        && (b.DialogResult == (DialogResult)answers.Peek() || b.Text.Replace("&", "") == answers.Peek().ToString())) ?? buttons.First(b => b != null);
                     if (answers.Count > 0 && answers.Peek() is DialogResult)
                         answers.Dequeue();
                     button.PerformClick();
