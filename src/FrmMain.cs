@@ -47,6 +47,9 @@ namespace Live_Prospector
             Controls.Add(lb_status);
             accounts.AccountChanged += (s, e) => RefreshAccounts();
             smtp.AccountChanged += (s, e) => RefreshSmtp();
+            // Mono keeps a minimised window's size, so the screens would not hear of it: as under
+            // Windows, they get no room while it is minimised and all of it again when restored.
+            SizeChanged += (s, e) => { pn_screen.Dock = FormState == "Minimized" ? DockStyle.None : DockStyle.Fill; if (pn_screen.Dock == DockStyle.None) pn_screen.Size = Size.Empty; };
             ShowScreen(Screens[0]);
         }
 

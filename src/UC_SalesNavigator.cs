@@ -1050,16 +1050,16 @@ namespace Live_Prospector.Control
                             catch (Exception ex) { }
 
 
+                            // Keeps the text before the first comma and turns the sales path
+                            // into a profile path: "sales/lead/ABC,NAME_SEARCH,x" becomes
+                            // "in/ABC", the form the grid and the archive hold.
+                            item.URL = item.URL.Split(',')[0].Replace("sales/people", "in");
+                            item.URL = item.URL.Split(',')[0].Replace("sales/lead", "in");
                             // checkName gates everything below: leads already in the grid, the
                             // archive or the do-not-contact file are neither looked up, added,
                             // counted nor messaged.
                             if (checkName(item.URL, item.Name, item.Title))
                             {
-                                // Keeps the text before the first comma and turns the sales path
-                                // into a profile path: "sales/lead/ABC,NAME_SEARCH,x" becomes
-                                // "in/ABC".
-                                item.URL = item.URL.Split(',')[0].Replace("sales/people", "in");
-                                item.URL = item.URL.Split(',')[0].Replace("sales/lead", "in");
                                 // Opens the company link in a new tab, reads the company website
                                 // link there, and searches it in the second browser. The tab is
                                 // closed whether or not an email was found.
@@ -1316,7 +1316,7 @@ namespace Live_Prospector.Control
 
         /// <summary>
         /// Returns false when the lead is already known. The checks are: a grid row with the same
-        /// URL (cell 8) or name (cell 2), an archived row whose Username equals the lead name, an
+        /// URL (cell 8) or name (cell 2), an archived row with the same name, an
         /// archived row with the same URL, or the name appearing anywhere in the do-not-contact
         /// file. Each check has its own try, so an unreadable file counts as "not found".
         /// </summary>
@@ -1338,7 +1338,7 @@ namespace Live_Prospector.Control
 
             try
             {
-                if (new CCsv().ReadCsv<SalesNavigator>(archivePath).Where(x => x.Username == name).ToList().Count > 0)
+                if (new CCsv().ReadCsv<SalesNavigator>(archivePath).Where(x => x.Name == name).ToList().Count > 0)
                 {
                     return false;
                 }
@@ -2075,13 +2075,13 @@ namespace Live_Prospector.Control
                                         Thread.Sleep(1000);
                                         if (cb_email.Checked)
                                         {
-                                            if (email == "") { wb.FindEmail(message); }
-                                            // SendEmail runs only for rows whose Email cell was
-                                            // non-empty when it was read above.
+                                            if (email == "") { email = wb.FindEmail(message); }
+                                            // SendEmail runs for rows with an e-mail in the grid
+                                            // or found on the profile.
                                             if (email != "")
                                             {
                                                 dataGridView_Contact.Rows[i].Cells[4].Value = email;
-                                                new CAccount().SendEmail(smtp, email, cb_message.Text, tb_message.Text, name, groupName, false);
+                                                new CAccount().SendEmail(smtp, email, c_message.Text, tb_message.Text, name, groupName, false);
                                             }
                                         }
                                         wb.SendServiceMessage(message, name, tb_message.Text, cb_inmail.Checked);
