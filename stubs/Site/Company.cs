@@ -44,7 +44,7 @@ public static partial class Linkedin
             var data = await Json(context);
             lock (account)
                 account.sent.Add(new Invitation { person = data["to"], age = "now" });
-            state.Record("invite", account.username, ("to", data["to"]), ("note", data["note"]));
+            state.Record("invite", account.username, ("to", data["to"]), ("note", data["note"]), ("email", data.GetValueOrDefault("email", "")));
             await context.Response.WriteAsync("ok");
         }
         else

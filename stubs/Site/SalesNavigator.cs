@@ -85,7 +85,7 @@ public static partial class Linkedin
         return true;
     }
 
-    /// <summary>What the Sales Navigator pages' scripts post: a message or InMail, a connection request, e-mail invitations, a group message.</summary>
+    /// <summary>What the Sales Navigator pages' scripts post: a message or InMail, e-mail invitations, a group message (a connection request goes to /standin/invite).</summary>
     static async Task SalesAct(HttpContext context, State state, Account account, string path)
     {
         var data = await Json(context);
@@ -96,11 +96,6 @@ public static partial class Linkedin
                     state.Record("message", account.username, ("to", data["to"]), ("text", data["text"]));
                 else
                     state.Record("inmail", account.username, ("to", data["to"]), ("subject", data["subject"]), ("text", data["text"]));
-                break;
-            case "/standin/sales-connect":
-                lock (account)
-                    account.sent.Add(new Invitation { person = data["to"], age = "now" });
-                state.Record("invite", account.username, ("to", data["to"]), ("note", data["note"]), ("email", data["email"]));
                 break;
             case "/standin/sales-iwe":
                 foreach (string address in data["emails"].Split(',', ';', ' ', '\n').Select(a => a.Trim()).Where(a => a != ""))
@@ -115,6 +110,8 @@ public static partial class Linkedin
         }
         await context.Response.WriteAsync("ok");
     }
+
+    static string SalesLink(NavigatorLead lead) => SITE + "/sales/lead/" + lead.id + ",NAME_SEARCH," + lead.id.Length;
 
     static Company SalesCompany(State state, NavigatorLead lead) => state.Data.companies.FirstOrDefault(c => c.id == lead.company) ?? new Company();
 
@@ -176,7 +173,7 @@ public static partial class Linkedin
         foreach (var lead in found.Skip((page - 1) * SALES_PAGE).Take(SALES_PAGE))
         {
             var company = SalesCompany(state, lead);
-            string link = SITE + "/sales/lead/" + lead.id + ",NAME_SEARCH," + lead.id.Length;
+            string link = SalesLink(lead);
             results.Append("<li><div class='flex flex-column'><div><a data-control-name='view_lead_panel_via_search_lead_name' href='" + link + "'>" +
                 E(lead.name) + "</a>" + (lead.premium ? " <li-icon type='linkedin-premium-gold-icon'></li-icon>" : "") + "</div>" +
                 "<div><span class='artdeco-entity-lockup__degree'>· " + SalesDegree(account, lead) + "</span></div>" +
@@ -285,7 +282,7 @@ public static partial class Linkedin
         if (degree == "1st" || sales)
             html.Append("<button onclick='openForm(" + (degree != "1st" ? "true" : "false") + ")'><span>Message</span></button>");
         else
-            html.Append("<div class='pvs-profile-actions '><a href='" + SITE + "/sales/lead/" + lead.id + ",NAME_SEARCH," + lead.id.Length + "'>View in Sales Navigator</a></div>");
+            html.Append("<div class='pvs-profile-actions '><a href='" + SalesLink(lead) + "'>View in Sales Navigator</a></div>");
         html.Append("<button class='right-actions-overflow-menu-trigger' onclick=\"document.getElementById('menu').style.display='block'\">More actions</button>" +
             "<div id='menu' style='display:none'>" + (invited ? "<li>Pending</li>" : degree == "1st" ? "" : "<div data-control-name='connect' onclick='connectForm()'>Connect</div>") +
             "</div></section><main id='main'><div id='profile-content'><h3>About</h3><p>" + E(lead.function) + ", " + E(lead.industry) + "</p>" +
@@ -310,7 +307,7 @@ public static partial class Linkedin
                 "<button class='button-primary-medium connect-cta-form__send' onclick='connect()'>Send invitation</button>";
             }
             function connect() {
-              post('/standin/sales-connect', { to: {{id}}, note: document.getElementById('connect-cta-form__invitation').value.trim(),
+              post('/standin/invite', { to: {{id}}, note: document.getElementById('connect-cta-form__invitation').value.trim(),
                 email: document.getElementById('connect-cta-form__email').value.trim() });
               document.getElementById('form').innerHTML = 'Pending';
             }
