@@ -68,11 +68,6 @@ namespace Live_Prospector.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
-        static string[] Logged(string action, string key)
-        {
-            return TestHelper.SiteLog().Where(e => e["action"] == action).Select(e => e[key]).ToArray();
-        }
-
         [Fact]
         public void GetEventsStoresTheKeywordsEventsWhoseAttendeeCountIsInTheRange()
         {
@@ -96,7 +91,7 @@ namespace Live_Prospector.Tests
             UC_Linkedin screen = Open(out DataGridView events, out _, Events("", "", "Yes"));
             Tick(events, 0, 1, 2);
             Run(screen, "toolStripMenuItem_attend", 300);
-            Assert.Equal(new[] { "7101", "7102" }, Logged("attend", "event"));
+            Assert.Equal(new[] { "7101", "7102" }, TestHelper.Logged("attend", "event"));
             TestHelper.WaitFor(() => Column(events, "Attend").All(a => a == "Yes"));
             Assert.All(new CCsv().ReadCsv<CLinkedinEvent>(UC_Linkedin.LINKEDINEVENTPATH), e => Assert.Equal("Yes", e.Attend));
         }
@@ -108,7 +103,7 @@ namespace Live_Prospector.Tests
             Tick(events, 0, 1);
             Set(screen, "tb_title", "CEO" + Environment.NewLine + "CTO", "tb_location", "Berlin", "tb_collect_limit", "10");
             Run(screen, "toolStripMenuItem_attendees", 900);
-            Assert.Equal(new[] { "7101", "7102" }, Logged("attend", "event"));
+            Assert.Equal(new[] { "7101", "7102" }, TestHelper.Logged("attend", "event"));
             Assert.Equal(new[] { "Yes", "Yes", "" }, Column(events, "Attend"));
             string[] names = { "Mia Stone", "Leo Hart", "Ava Reed" };
             TestHelper.WaitFor(() => people.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[4].Value)).SequenceEqual(names));

@@ -29,11 +29,6 @@ namespace Live_Prospector.Tests
             return manage;
         }
 
-        static IEnumerable<string> Logged(string action, string key)
-        {
-            return TestHelper.SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
-        }
-
         [Fact]
         public void StartCollectsAndMessagesConnectionsAndRemovesThoseOutsideTheLocationFilter()
         {
@@ -48,9 +43,9 @@ namespace Live_Prospector.Tests
             Assert.Equal("ann.lee@northwind.example" + Environment.NewLine + "+49 30 1234567", stored[0].Email);
             Assert.Equal("https://www.linkedin.com/in/ann-lee/", stored[0].Linkedin);
             Assert.Equal(2, TestHelper.Get<DataGridView>(manage, "dgv_linkedin").Rows.Count);
-            Assert.Equal(new[] { "ann-lee" }, Logged("message", "to"));
-            Assert.Contains("Shall we talk?", Logged("message", "text").Single());
-            Assert.Equal(new[] { "cy-dunn" }, Logged("remove", "person"));
+            Assert.Equal(new[] { "ann-lee" }, TestHelper.Logged("message", "to"));
+            Assert.Contains("Shall we talk?", TestHelper.Logged("message", "text").Single());
+            Assert.Equal(new[] { "cy-dunn" }, TestHelper.Logged("remove", "person"));
         }
 
         [Fact]
@@ -72,8 +67,8 @@ namespace Live_Prospector.Tests
             TestHelper.Call(manage, "btn_Send_Click", null, EventArgs.Empty);
             Thread messages = TestHelper.Get<Thread>(manage, "messageThread_Thread");
             TestHelper.WaitFor(() => !messages.IsAlive, 200);
-            Assert.Equal(new[] { "dee-ward", "bob-ray" }, Logged("message", "to"));
-            Assert.All(Logged("message", "text"), text => Assert.Contains("Shall we talk?", text));
+            Assert.Equal(new[] { "dee-ward", "bob-ray" }, TestHelper.Logged("message", "to"));
+            Assert.All(TestHelper.Logged("message", "text"), text => Assert.Contains("Shall we talk?", text));
         }
 
         [Fact]
@@ -82,7 +77,7 @@ namespace Live_Prospector.Tests
             UC_Manage manage = Open();
             TestHelper.Call(manage, "btn_withdraw_Click", null, EventArgs.Empty);
             TestHelper.WaitFor(() => !manage.SearchThread_Thread.IsAlive, 500);
-            Assert.Equal(new[] { "hal-ames-7", "abe-drake-60", "kay-grant-130", "kay-irwin-170" }, Logged("withdraw", "person"));
+            Assert.Equal(new[] { "hal-ames-7", "abe-drake-60", "kay-grant-130", "kay-irwin-170" }, TestHelper.Logged("withdraw", "person"));
             Assert.True(manage.Controls.Find("btn_withdraw", true)[0].Enabled);
         }
     }

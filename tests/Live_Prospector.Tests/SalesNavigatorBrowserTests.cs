@@ -80,8 +80,6 @@ namespace Live_Prospector.Tests
 
         static object[] Column(DataGridView grid, int cell) => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[cell].Value).ToArray();
 
-        static IEnumerable<string> Logged(string action, string key) => SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
-
         [Fact]
         public void SearchStoresTheFilteredLeadsWithAFinderEmailUpToTheLimitAndDropsKnownOnes()
         {

@@ -105,6 +105,9 @@ namespace Live_Prospector.Tests
                 return new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<List<Dictionary<string, string>>>(client.DownloadString(Site("/standin/log")));
         }
 
+        /// <summary>The given field of each logged entry of the given action.</summary>
+        public static IEnumerable<string> Logged(string action, string key) => SiteLog().Where(e => e["action"] == action).Select(e => e[key]);
+
         /// <summary>The texts of the message boxes the program showed.</summary>
         public static List<string> Messages = new List<string>();
         static readonly Queue<object> answers = new Queue<object>();
