@@ -7,7 +7,7 @@ bash install.sh
 dotnet build -c Release src -v q -nologo
 dotnet build -c Release stubs/Site -v q -nologo
 mkdir -p run/data
-[ -f run/data/message.csv ] || cp src/data/message.csv run/data/
+for file in message.csv female.txt; do [ -f run/data/$file ] || cp src/data/$file run/data/; done
 cd run
 # The SMTP server's replacement: an SMTP account with host 127.0.0.1, port 2525 delivers to run/mail.
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox mail &

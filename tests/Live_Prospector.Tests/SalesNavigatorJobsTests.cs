@@ -205,10 +205,14 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
-        public void FemaleOnlyDeletesTheLeadsWhoseFirstNameIsNotListed()
+        public void FemaleOnlyHidesAndChecksTheOtherLeadsAndDeletesThemOnYes()
         {
             UC_SalesNavigator nav = Open(out DataGridView grid);
-            File.WriteAllText("data/female.txt", "anna\ncarla\n");
+            Answer(DialogResult.No);
+            Call(nav, "btn_female_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { true, false, true }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Visible));
+            Assert.Equal(new[] { false, true, false }, Column(grid, 0).Select(Convert.ToBoolean));
+            Assert.Equal(Names.Concat(new[] { "Dan Other" }), Saved(UC_SalesNavigator.navigatorPath, true));
             Answer(DialogResult.Yes);
             Call(nav, "btn_female_Click", null, EventArgs.Empty);
             Assert.Equal(new object[] { "Anna Smith", "Carla Diaz" }, Column(grid, 2));

@@ -14,8 +14,8 @@ using Xunit;
 namespace Live_Prospector.Tests
 {
     /// <summary>
-    /// Each test runs in a new working folder holding data/ (the shipped message templates and
-    /// one account), as the program runs from a folder that holds data/; the screens are reached
+    /// Each test runs in a new working folder holding data/ (the shipped message templates, the
+    /// female first names and one account), as the program runs from a folder that holds data/; the screens are reached
     /// through the main window the program creates.
     /// </summary>
     static class TestHelper
@@ -25,10 +25,11 @@ namespace Live_Prospector.Tests
 
         public static string NewWorkFolder(string accounts = "Username,Password\r\n" + USER + ",secret\r\n")
         {
-            string shipped = Path.Combine(Path.GetDirectoryName(typeof(TestHelper).Assembly.Location), "data", "message.csv");
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(TestHelper).Assembly.Location), "data");
             string folder = Path.Combine(Path.GetTempPath(), "lp-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(folder, "data"));
-            File.Copy(shipped, Path.Combine(folder, "data", "message.csv"));
+            foreach (string file in new[] { "message.csv", "female.txt" })
+                File.Copy(Path.Combine(shipped, file), Path.Combine(folder, "data", file));
             File.WriteAllText(Path.Combine(folder, "data", "account.csv"), accounts);
             Environment.CurrentDirectory = folder;
             return folder;
