@@ -1,6 +1,6 @@
 // Stand-in for the contact lookup web app (aeroleads.com) that CAeroleads drives: its LinkedIn
 // e-mail finder page takes a profile URL (input linkedin_url, button #find) and shows that person's
-// e-mail and phone (td.email, td.phone) from the seed's people and eventPeople; an unknown profile
+// e-mail and phone (td.email, td.phone) from whoever has that profile on the stand-in; an unknown profile
 // gives empty cells. It asks for no sign-in.
 using System.Text.RegularExpressions;
 using static StandIn.Router;
@@ -22,7 +22,7 @@ public static class Aeroleads
         {
             Match profile = Regex.Match(url, @"^https?://(www\.)?linkedin\.com/in/([^/?#]+)");
             string id = profile.Success ? profile.Groups[2].Value : "";
-            Person person = state.Person(id) ?? state.Data.eventPeople.FirstOrDefault(x => x.id == id);
+            Person person = state.Person(id);
             result = "<table><tr><th>Name</th><th>Email</th><th>Phone</th></tr><tr><td class='name'>" + E(person?.name) + "</td><td class='email'>" +
                 E(person?.email) + "</td><td class='phone'>" + E(person?.phone) + "</td></tr></table>";
         }

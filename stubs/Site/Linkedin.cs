@@ -65,7 +65,10 @@ public static partial class Linkedin
         else if (path == "/mynetwork/invite-connect/connections/")
             await Connections(context, state, account);
         else if (profile.Success && state.Person(profile.Groups[1].Value) != null)
-            await Profile(context, state, account, state.Person(profile.Groups[1].Value), profile.Groups[2].Success);
+        {
+            var person = state.Person(profile.Groups[1].Value);
+            await Profile(context, state, account, person, profile.Groups[2].Success, (person as EventPerson)?.open ?? "");
+        }
         else if (path == "/mynetwork/invitation-manager/sent/")
             await Sent(context, state, account, int.TryParse(request.Query["page"], out int page) ? page : 1);
         else
@@ -156,10 +159,11 @@ public static partial class Linkedin
             "<main id='main'><div id='profile-content'><h3>About</h3><p>" + E(person.headline) + "</p></div></main><div id='overlay'></div>");
         string previous = string.Join("", conversation.Select(text => "<li class='msg-s-message-list__event clearfix'><span class='msg-s-message-group__name'>" +
             E(account.username) + "</span><p>" + E(text) + "</p></li>"));
-        html.Append("<script>function openMessage() { document.getElementById('overlay').innerHTML = \"<h4 class='msg-overlay-bubble-header__title'>" +
-            E(person.name) + "</h4><ul id='messages'>" + previous.Replace("\"", "\\\"") + "</ul><textarea id='box'></textarea>" +
+        string overlay = "<h4 class='msg-overlay-bubble-header__title'>" + E(person.name) + "</h4><ul id='messages'>" + previous + "</ul><textarea id='box'></textarea>" +
             "<button data-control-name='send' onclick='send()'>Send</button><button data-control-name='overlay.close_conversation_window' " +
-            "onclick=\\\"document.getElementById('overlay').innerHTML=''\\\">Close</button>\"; }" +
+            "onclick=\"document.getElementById('overlay').innerHTML=''\">Close</button>";
+        // The overlay is written as a JavaScript string (JSON), so the line breaks of earlier messages keep the script whole.
+        html.Append("<script>function openMessage() { document.getElementById('overlay').innerHTML = " + System.Text.Json.JsonSerializer.Serialize(overlay) + "; }" +
             "function send() { var box = document.getElementById('box'); var text = box.value.trim(); if (!text) return;" +
             " post('/standin/message', { to: '" + person.id + "', text: text }); box.value = '';" +
             " document.getElementById('messages').insertAdjacentHTML('beforeend', \"<li class='msg-s-message-list__event clearfix'></li>\"); }</script>");

@@ -1,8 +1,8 @@
 // Stand-in for the professional network's event pages (www.linkedin.com) that the Events screen
 // drives: the event search results, an event page with its Attend button (which makes the signed-in
 // account attend, logged as "attend"), the attendee list (shown to attendees) with its title and
-// location filters and paging, and the profiles of the seed's eventPeople. Built from the seed's
-// linkedinEvents and eventPeople (EventsSeed.cs).
+// location filters and paging (the event people's profiles, with their open-profile line, are
+// Linkedin.cs's). Built from the seed's linkedinEvents and eventPeople (EventsSeed.cs).
 using System.Globalization;
 using System.Text;
 using System.Text.Json;
@@ -49,18 +49,10 @@ public static partial class Linkedin
             await EventAttendees(context, state, account, ev, query["title"].ToString().Trim(), query["geo"].Select(g => g ?? "").ToList(), page);
             return true;
         }
-        Match profile = Regex.Match(path, "^/in/([^/]+)/(overlay/contact-info/)?$");
-        var person = profile.Success ? state.Data.eventPeople.FirstOrDefault(x => x.id == profile.Groups[1].Value) : null;
-        if (person == null)
-            return false;
-        await Profile(context, state, account, person, profile.Groups[2].Success, person.open);
-        return true;
+        return false;
     }
 
     static LinkedinEvent FindEvent(State state, string id) => state.Data.linkedinEvents.FirstOrDefault(e => e.id == id);
-
-    /// <summary>An attendee from either seed list: the event people or the network's people.</summary>
-    static Person EventAttendee(State state, string id) => (Person)state.Data.eventPeople.FirstOrDefault(x => x.id == id) ?? state.Person(id);
 
     static bool Attending(LinkedinEvent ev, Account account)
     {
@@ -140,7 +132,7 @@ public static partial class Linkedin
         }
         List<Person> people;
         lock (ev)
-            people = ev.attendees.Select(id => EventAttendee(state, id)).Where(x => x != null).ToList();
+            people = ev.attendees.Select(state.Person).Where(x => x != null).ToList();
         var found = people.Where(x => (title == "" || x.headline.Contains(title, StringComparison.OrdinalIgnoreCase)) && (geos.Count == 0 || geos.Contains(x.location))).ToList();
         var places = state.Data.people.Concat(state.Data.eventPeople).Select(x => x.location).Where(l => l != "").Distinct();
         var html = new StringBuilder("<h2>Attendees of " + E(ev.title) + "</h2><button onclick=\"document.getElementById('filters').style.display='block'\">All filters</button>" +

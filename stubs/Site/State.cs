@@ -59,7 +59,13 @@ public class State
         }
     }
 
-    public Person Person(string id) => Data.people.FirstOrDefault(p => p.id == id);
+    /// <summary>
+    /// Anyone the sites link to with a network profile: the network's people, the event people, the
+    /// finder's prospects (by their profile id) and the Sales Navigator leads, in that order.
+    /// </summary>
+    public Person Person(string id) => Data.people.FirstOrDefault(p => p.id == id) ?? Data.eventPeople.FirstOrDefault(p => p.id == id)
+        ?? Data.prospects.Where(p => p.linkedin == id).Select(p => new Person { id = id, name = p.name, headline = p.position, location = p.location, email = p.email, phone = p.phone }).FirstOrDefault()
+        ?? Data.salesLeads.Where(l => l.id == id).Select(l => new Person { id = id, name = l.name, headline = l.title, location = l.location, email = l.email }).FirstOrDefault();
 
     public Account Account(string username) => Data.accounts.FirstOrDefault(a => a.username == username);
 

@@ -15,11 +15,9 @@ namespace Live_Prospector.Tests
     /// </summary>
     public class CompanyBrowserTests
     {
-        static UC_Company Open(string keyword, List<CCompanyList> stored = null)
+        static UC_Company Open(string keyword)
         {
             TestHelper.NewWorkFolder();
-            if (stored != null)
-                new CCsv().SaveCsv(stored, UC_Company.LINKEDCOMPANYPATH);
             TestHelper.ResetSite();
             var registry = new CRegistry();
             foreach (var setting in new Dictionary<string, string> { { "Company_Keyword", keyword }, { "Company_Min_Size", "11" },
@@ -39,7 +37,7 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
-        public void StartCollectsTheStaffWithEmailOfTheMatchingCompaniesAcrossPages()
+        public void StartCollectsTheStaffWithEmailOfTheMatchingCompaniesAcrossPagesAndInviteSendsThemTheTemplate()
         {
             UC_Company company = Open("Northwind");
             Run(company, "btn_Start_Click", 600);
@@ -51,7 +49,16 @@ namespace Live_Prospector.Tests
             Assert.Equal("https://www.linkedin.com/in/ann-lee/", stored[0].Linkedin);
             Assert.Equal("Sales Manager", stored[1].Title.Trim());
             Assert.Equal("https://www.northwind.example/", stored[0].Website);
-            Assert.Equal(4, TestHelper.Get<DataGridView>(company, "dgv_company").Rows.Count);
+            DataGridView grid = TestHelper.Get<DataGridView>(company, "dgv_company");
+            Assert.Equal(4, grid.Rows.Count);
+
+            grid.Rows[1].Cells[0].Value = true;
+            grid.Rows[2].Cells[0].Value = true;
+            company.InviteList.SelectedItem = "Connect";
+            Run(company, "btn_invite_start_Click", 200);
+            var invites = TestHelper.SiteLog().Where(e => e["action"] == "invite").ToList();
+            Assert.Equal(new[] { "kim-park", "ian-moss" }, invites.Select(e => e["to"]));
+            Assert.All(invites, e => Assert.Contains("I would like to add you to my network.", e["note"]));
         }
 
         [Fact]
@@ -61,24 +68,6 @@ namespace Live_Prospector.Tests
             Run(company, "btn_Start_Click", 300);
             Assert.Empty(new CCsv().ReadCsv<CCompanyList>(UC_Company.LINKEDCOMPANYPATH));
             Assert.Equal(0, TestHelper.Get<DataGridView>(company, "dgv_company").Rows.Count);
-        }
-
-        [Fact]
-        public void InviteSendsAConnectionRequestWithTheTemplateToEachCheckedRow()
-        {
-            UC_Company company = Open("Northwind", new List<CCompanyList> {
-                new CCompanyList { Username = "Dan Fox", Linkedin = "https://www.linkedin.com/in/dan-fox/", Email = "dan@tailspin.example" },
-                new CCompanyList { Username = "Fay Gold", Linkedin = "https://www.linkedin.com/in/fay-gold/" },
-                new CCompanyList { Username = "Eve Hill", Linkedin = "https://www.linkedin.com/in/eve-hill/" } });
-            DataGridView grid = TestHelper.Get<DataGridView>(company, "dgv_company");
-            TestHelper.WaitFor(() => grid.Rows.Count == 3);
-            grid.Rows[0].Cells[0].Value = true;
-            grid.Rows[2].Cells[0].Value = true;
-            company.InviteList.SelectedItem = "Connect";
-            Run(company, "btn_invite_start_Click", 200);
-            var invites = TestHelper.SiteLog().Where(e => e["action"] == "invite").ToList();
-            Assert.Equal(new[] { "dan-fox", "eve-hill" }, invites.Select(e => e["to"]));
-            Assert.All(invites, e => Assert.Contains("I would like to add you to my network.", e["note"]));
         }
     }
 }

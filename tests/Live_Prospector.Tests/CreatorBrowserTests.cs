@@ -16,24 +16,17 @@ namespace Live_Prospector.Tests
     /// </summary>
     public class CreatorBrowserTests
     {
-        static UC_Creator Open(List<CLinkedinEvent> events, List<CCreatorList> contacts)
+        static UC_Creator Open(List<CLinkedinEvent> events)
         {
             TestHelper.NewWorkFolder();
             TestHelper.ResetSite();
             new CCsv().SaveCsv(events, UC_Creator.EVENTPATH);
-            new CCsv().SaveCsv(contacts, UC_Creator.LINKEDCOMPANYPATH);
             new CRegistry().SetRegistry("Company_Limit", "5");
             new CRegistry().SetRegistry("Company_Filter", "Sales");
             UC_Creator creator = TestHelper.Show<UC_Creator>(TestHelper.Start());
             creator.LinkedinAccount.SelectedItem = TestHelper.USER;
-            TestHelper.WaitFor(() => TestHelper.Get<DataGridView>(creator, "dgv_linkedin").Rows.Count == events.Count
-                && TestHelper.Get<DataGridView>(creator, "dgv_profile").Rows.Count == contacts.Count);
+            TestHelper.WaitFor(() => TestHelper.Get<DataGridView>(creator, "dgv_linkedin").Rows.Count == events.Count);
             return creator;
-        }
-
-        static CCreatorList Contact(string name, string profile)
-        {
-            return new CCreatorList { Username = name, Linkedin = "https://www.linkedin.com/in/" + profile + "/" };
         }
 
         static void Run(UC_Creator creator, string handler, int seconds, params int[] check)
@@ -47,41 +40,33 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
-        public void StartCollectsTheContactsWithEmailOfTheCheckedEventsOrganisers()
+        public void StartCollectsTheContactsWithEmailOfTheCheckedEventsOrganisersThenInviteAndMessageReachThem()
         {
             var events = new[] { "7101", "7103", "7102" }.Select(id => new CLinkedinEvent { Title = "Event " + id, Link = "https://www.linkedin.com/events/" + id + "/", Account = TestHelper.USER }).ToList();
-            UC_Creator creator = Open(events, new List<CCreatorList>());
+            UC_Creator creator = Open(events);
             Run(creator, "btn_Start_Click", 600, 0, 2);
             var stored = new CCsv().ReadCsv<CCreatorList>(UC_Creator.LINKEDCOMPANYPATH);
-            Assert.Equal(new[] { "Noa Vidal", "Ola Sund" }, stored.Select(c => c.Username));
-            Assert.Equal(new[] { "Brightwave", "Datafy" }, stored.Select(c => c.Company));
-            Assert.Equal(new[] { "Event 7101", "Event 7102" }, stored.Select(c => c.Event));
-            Assert.Equal(new[] { "noa@brightwave.example", "ola@datafy.example" }, stored.Select(c => c.Email));
+            Assert.Equal(new[] { "Noa Vidal", "Ola Sund", "Uma Roth" }, stored.Select(c => c.Username));
+            Assert.Equal(new[] { "Brightwave", "Datafy", "Datafy" }, stored.Select(c => c.Company));
+            Assert.Equal(new[] { "Event 7101", "Event 7102", "Event 7102" }, stored.Select(c => c.Event));
+            Assert.Equal(new[] { "noa@brightwave.example", "ola@datafy.example", "uma@datafy.example" }, stored.Select(c => c.Email));
             Assert.Equal("https://www.linkedin.com/in/noa-vidal/", stored[0].Linkedin);
-            Assert.Equal(2, TestHelper.Get<DataGridView>(creator, "dgv_profile").Rows.Count);
+            DataGridView contacts = TestHelper.Get<DataGridView>(creator, "dgv_profile");
+            Assert.Equal(3, contacts.Rows.Count);
             Assert.Equal(new[] { "7101", "7102" }, TestHelper.SiteLog().Where(e => e["action"] == "attend").Select(e => e["event"]));
-        }
 
-        [Fact]
-        public void InviteSendsAConnectionRequestWithTheTemplateToEachCheckedContact()
-        {
-            UC_Creator creator = Open(new List<CLinkedinEvent>(), new List<CCreatorList> { Contact("Dan Fox", "dan-fox"), Contact("Fay Gold", "fay-gold"), Contact("Eve Hill", "eve-hill") });
             creator.InviteList.SelectedItem = "Connect";
-            Run(creator, "btn_invite_start_Click", 200, 0, 2);
+            Run(creator, "btn_invite_start_Click", 200, 0, 1);
             var invites = TestHelper.SiteLog().Where(e => e["action"] == "invite").ToList();
-            Assert.Equal(new[] { "dan-fox", "eve-hill" }, invites.Select(e => e["to"]));
+            Assert.Equal(new[] { "noa-vidal", "ola-sund" }, invites.Select(e => e["to"]));
             Assert.All(invites, e => Assert.Contains("I would like to add you to my network.", e["note"]));
-        }
 
-        [Fact]
-        public void MessageSendsTheTemplateToEachCheckedContact()
-        {
-            UC_Creator creator = Open(new List<CLinkedinEvent>(), new List<CCreatorList> { Contact("Ann Lee", "ann-lee"), Contact("Cy Dunn", "cy-dunn"), Contact("Bob Ray", "bob-ray") });
+            // Uma Roth is a connection of the account, so a message reaches her.
+            contacts.Rows[0].Cells[0].Value = contacts.Rows[1].Cells[0].Value = false;
             creator.MessageList.SelectedItem = "Hello";
-            Run(creator, "btn_message_strart_Click", 200, 0, 2);
-            var messages = TestHelper.SiteLog().Where(e => e["action"] == "message").ToList();
-            Assert.Equal(new[] { "ann-lee", "bob-ray" }, messages.Select(e => e["to"]));
-            Assert.All(messages, e => Assert.Equal("Hi, nice to be connected. Shall we talk about how we could work together?", e["text"]));
+            Run(creator, "btn_message_strart_Click", 200, 2);
+            Assert.Equal(new[] { "uma-roth" }, TestHelper.Logged("message", "to"));
+            Assert.Equal("Hi, nice to be connected. Shall we talk about how we could work together?", TestHelper.Logged("message", "text").Single());
             Assert.True(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_invite_start").Visible);
         }
     }

@@ -49,7 +49,7 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
-        public void MessageSendsTheTemplateToEveryCheckedRowEvenWhenSentBefore()
+        public void MessageSendsTheTemplateToEveryCheckedRowEvenWhenSentBeforeOrMessagedOnTheSite()
         {
             UC_Manage manage = Open();
             new CCsv().SaveCsv(new List<CLinkedinCleanUser> {
@@ -61,13 +61,16 @@ namespace Live_Prospector.Tests
             manage.LinkedinAccount.SelectedIndex = -1;
             manage.LinkedinAccount.SelectedItem = TestHelper.USER;
             TestHelper.WaitFor(() => grid.Rows.Count == 3);
-            grid.Rows[0].Cells[0].Value = true;
-            grid.Rows[1].Cells[0].Value = true;
             TestHelper.Get<CheckBox>(manage, "cb_duplicate").Checked = true;
-            TestHelper.Call(manage, "btn_Send_Click", null, EventArgs.Empty);
-            Thread messages = TestHelper.Get<Thread>(manage, "messageThread_Thread");
-            TestHelper.WaitFor(() => !messages.IsAlive, 200);
-            Assert.Equal(new[] { "dee-ward", "bob-ray" }, TestHelper.Logged("message", "to"));
+            // Bob Ray is messaged once, then again with Dee Ward: his page then shows the first message.
+            foreach (int row in new[] { 1, 0 })
+            {
+                grid.Rows[row].Cells[0].Value = true;
+                TestHelper.Call(manage, "btn_Send_Click", null, EventArgs.Empty);
+                Thread messages = TestHelper.Get<Thread>(manage, "messageThread_Thread");
+                TestHelper.WaitFor(() => !messages.IsAlive, 200);
+            }
+            Assert.Equal(new[] { "bob-ray", "dee-ward", "bob-ray" }, TestHelper.Logged("message", "to"));
             Assert.All(TestHelper.Logged("message", "text"), text => Assert.Contains("Shall we talk?", text));
         }
 
