@@ -57,6 +57,7 @@ public static partial class Linkedin
             return;
         }
         Match profile = Regex.Match(path, "^/in/([^/]+)/(overlay/contact-info/)?$");
+        var person = profile.Success ? state.Person(profile.Groups[1].Value) : null;
         if (path == "/feed/")
             await Html(context, "Feed", "<h2>Feed</h2><button data-control-name='overlay.connection_list_settings' " +
                 "onclick=\"document.getElementById('settings').style.display='block'\">Messaging settings</button>" +
@@ -64,11 +65,8 @@ public static partial class Linkedin
                 "data-control-name='overlay.instant_messaging_setting_off'></label></div>");
         else if (path == "/mynetwork/invite-connect/connections/")
             await Connections(context, state, account);
-        else if (profile.Success && state.Person(profile.Groups[1].Value) != null)
-        {
-            var person = state.Person(profile.Groups[1].Value);
-            await Profile(context, state, account, person, profile.Groups[2].Success, (person as EventPerson)?.open ?? "");
-        }
+        else if (person != null)
+            await Profile(context, state, account, person, profile.Groups[2].Success);
         else if (path == "/mynetwork/invitation-manager/sent/")
             await Sent(context, state, account, int.TryParse(request.Query["page"], out int page) ? page : 1);
         else
@@ -120,9 +118,10 @@ public static partial class Linkedin
             " document.getElementById('cards').insertAdjacentHTML('beforeend', more.splice(0, " + CARDS + ").join('')); });</script>");
     }
 
-    /// <summary>The profile; "open" is the open-profile line under the top card ("" for none).</summary>
-    static async Task Profile(HttpContext context, State state, Account account, Person person, bool contactOpen, string open = "")
+    /// <summary>The profile; an event person's open-profile line shows under the top card.</summary>
+    static async Task Profile(HttpContext context, State state, Account account, Person person, bool contactOpen)
     {
+        string open = (person as EventPerson)?.open ?? "";
         bool connected, invited;
         lock (account)
         {
