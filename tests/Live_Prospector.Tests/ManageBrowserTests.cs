@@ -75,6 +75,30 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
+        public void MessageOnAPageWithoutASendButtonGivesUpInsteadOfWaitingForever()
+        {
+            object wb = Activator.CreateInstance(typeof(FrmMain).Assembly.GetType("Live_Prospector.Classes.CWebBrowser"), true);
+            var driver = (OpenQA.Selenium.IWebDriver)TestHelper.Call(wb, "GoogleChrome");
+            try
+            {
+                driver.Navigate().GoToUrl("data:text/html,<textarea></textarea>");
+                object sent = null;
+                var run = new Thread(() =>
+                {
+                    TestHelper.Call(wb, "InputMessage", driver, "Shall we talk?");
+                    sent = TestHelper.Call(wb, "InputServieMessage", driver, "Ann Lee", "Shall we talk?");
+                }) { IsBackground = true };
+                run.Start();
+                Assert.True(run.Join(TimeSpan.FromSeconds(150)), "still waiting for a send button");
+                Assert.Equal(false, sent);
+            }
+            finally
+            {
+                driver.Quit();
+            }
+        }
+
+        [Fact]
         public void WithdrawInvitesWithdrawsThoseOlderThanTheChosenDaysAcrossPages()
         {
             UC_Manage manage = Open();
