@@ -48,17 +48,20 @@ namespace Live_Prospector.Control
         public string _SmtpPath = "data/smtp.csv";
 
         /// <summary>
-        /// Shared by the search, invite and email runs: each Start overwrites these, and each Stop
-        /// aborts whichever thread they point to at that moment.
+        /// The search, invite and email runs each keep their own thread, and each Stop aborts only
+        /// its own run's thread.
         /// </summary>
         public ThreadStart searchThread;
         public Thread searchThread_Thread;
+        public Thread inviteThread_Thread;
+        public Thread emailThread_Thread;
 
         /// <summary>
-        /// One browser at a time: a new search or invite run replaces this reference, and the
-        /// matching Stop calls Quit on it.
+        /// The search and invite runs each keep their own browser, and the matching Stop calls
+        /// Quit on it.
         /// </summary>
         public IWebDriver searchDriver;
+        public IWebDriver inviteDriver;
 
         CRegistry registry = new CRegistry();
         CAccount account = new CAccount();
@@ -145,7 +148,7 @@ namespace Live_Prospector.Control
         {
             try
             {
-                dgv_company.Rows.Clear();
+                Invoke((MethodInvoker)(() => dgv_company.Rows.Clear()));
 
                 var cList = new CCsv().ReadCsv<CCsv.CCompanyList>(LINKEDCOMPANYPATH).Where(x => x.Username != "");
 
@@ -291,8 +294,8 @@ namespace Live_Prospector.Control
                 // GetCompanyMember later navigates there without logging in again.
                 new CSnov().LoginSnov(searchDriver);
 
-                // Keyword is appended to the URL as typed, without escaping.
-                searchDriver.Navigate().GoToUrl("https://www.linkedin.com/search/results/companies/?keywords=" + tb_keyword.Text);
+                // Keyword is escaped into the URL, so '&' or '#' stay part of it.
+                searchDriver.Navigate().GoToUrl("https://www.linkedin.com/search/results/companies/?keywords=" + Uri.EscapeDataString(tb_keyword.Text));
                 Thread.Sleep(3000);
 
                 // The size filter is applied only when both min and max are filled in; non-numeric
@@ -305,20 +308,21 @@ namespace Live_Prospector.Control
                     int maxSize = int.Parse(tb_company_max_size.Text);
                     // Min picks the first bucket whose lower bound is at least minSize, and max
                     // picks the first bound above maxSize. For example, min 11 and max 200 give
-                    // iMinSize 1 and iMaxSize 3, so list positions 1 to 3 are clicked.
+                    // iMinSize 1 and iMaxSize 3, so buckets 1 and 2 (list positions 2 and 3,
+                    // 11-50 and 51-200) are clicked.
                     int iMinSize = Array.FindIndex(arr, s => s >= minSize);
                     int iMaxSize = Array.FindIndex(arr, s => s > maxSize);
 
-                    // Out-of-range values are pinned to index 7. Because this is else-if, only one
-                    // side is pinned: if both are -1, iMaxSize stays -1 and the loop below clicks
-                    // nothing.
+                    // Out-of-range values are pinned to the last bucket (index 7; for max, the end
+                    // past it). Because this is else-if, only one side is pinned: if both are -1,
+                    // iMaxSize stays -1 and the loop below clicks nothing.
                     if (iMinSize == -1 )
                     {
                         iMinSize = 7;
                     }
                     else if (iMaxSize == -1)
                     {
-                        iMaxSize = 7;
+                        iMaxSize = arr.Length;
                     }
 
                     try
@@ -326,8 +330,8 @@ namespace Live_Prospector.Control
                         searchDriver.FindElement(By.XPath("//button[@id='searchFilter_companySize']")).Click();
                         Thread.Sleep(3000);
                         
-                        // Index values are used directly as XPath positions, which count from 1.
-                        for (int iFindSize = iMinSize; iFindSize <= iMaxSize; iFindSize++)
+                        // XPath positions count from 1, so bucket index i is position i + 1.
+                        for (int iFindSize = iMinSize + 1; iFindSize <= iMaxSize; iFindSize++)
                         {
                             searchDriver.FindElement(By.XPath("//div[@id='hoverable-outlet-company-size-filter-value']//li[@class='search-reusables__collection-values-item'][" + iFindSize + "]//p[@class='display-flex']")).Click();
                             Thread.Sleep(1000);
@@ -686,6 +690,7 @@ namespace Live_Prospector.Control
             catch (Exception ex)
             {
             }
+            new CFormControl().FormText("");
             try
             {
                 searchThread_Thread.Abort();
@@ -693,13 +698,11 @@ namespace Live_Prospector.Control
             catch (Exception ex)
             {
             }
-
-            new CFormControl().FormText("");
         }
 
         /// <summary>
         /// Exports checked rows to a CSV of the user's choice. The default file name starts with
-        /// today's date in yyyy-MM-dd form. A bad row aborts the whole export silently.
+        /// today's date in yyyy-MM-dd form. A bad row aborts the whole export, and its error is shown.
         /// </summary>
         private void btn_attend_Save_Click(object sender, EventArgs e)
         {
@@ -738,6 +741,7 @@ namespace Live_Prospector.Control
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -876,15 +880,13 @@ namespace Live_Prospector.Control
 
         private void btn_invite_start_Click(object sender, EventArgs e)
         {
-            // Shares searchThread_Thread with the search and email runs, so only the most recent
-            // run can be stopped by its Stop button.
             fc.EventClick(this.btn_Event);
             btn_invite_start.Visible = false;
             btn_invite_stop.Visible = true;
 
             searchThread = new ThreadStart(Invite_Start);
-            searchThread_Thread = new Thread(searchThread);
-            searchThread_Thread.Start();
+            inviteThread_Thread = new Thread(searchThread);
+            inviteThread_Thread.Start();
         }
         /// <summary>
         /// Logs in with the selected account and, for each checked row, opens its stored profile
@@ -894,9 +896,9 @@ namespace Live_Prospector.Control
         {
             try
             {
-                searchDriver = wb.GoogleChrome();
+                inviteDriver = wb.GoogleChrome();
 
-                wb.LinkedinLogin(searchDriver, sLinkedinUsername, sLinkedinPassword);
+                wb.LinkedinLogin(inviteDriver, sLinkedinUsername, sLinkedinPassword);
 
                 Thread.Sleep(1000);
 
@@ -912,7 +914,7 @@ namespace Live_Prospector.Control
                         if (Convert.ToBoolean(dgv_company.Rows[b].Cells[0].Value))
                         {
                             dgv_company.Rows[b].Selected = true;
-                            searchDriver.Navigate().GoToUrl(cLinkedin.Linkedin);
+                            inviteDriver.Navigate().GoToUrl(cLinkedin.Linkedin);
                             Thread.Sleep(1000);
 
                             // Integer division makes i / 2 zero only for i = 0 and 1, so the first
@@ -920,11 +922,11 @@ namespace Live_Prospector.Control
                             // are sent with blank text and false.
                             if (i / 2 == 0)
                             {
-                                wb.PeopleConnect(searchDriver, cLinkedin.Username, tb_invite.Text, true);
+                                wb.PeopleConnect(inviteDriver, cLinkedin.Username, tb_invite.Text, true);
                             }
                             else
                             {
-                                wb.PeopleConnect(searchDriver, "", "", false);
+                                wb.PeopleConnect(inviteDriver, "", "", false);
                             }
 
                             i++;
@@ -949,8 +951,8 @@ namespace Live_Prospector.Control
         }
 
         /// <summary>
-        /// Resets the invite buttons, then quits the browser and aborts the shared worker thread,
-        /// each in its own try.
+        /// Resets the invite buttons and the status, then quits the invite browser and aborts the
+        /// invite thread, each in its own try.
         /// </summary>
         private void Invite_Stop()
         {
@@ -959,20 +961,19 @@ namespace Live_Prospector.Control
 
             try
             {
-                searchDriver.Quit();
+                inviteDriver.Quit();
             }
             catch (Exception ex)
             {
             }
+            new CFormControl().FormText("");
             try
             {
-                searchThread_Thread.Abort();
+                inviteThread_Thread.Abort();
             }
             catch (Exception ex)
             {
             }
-
-            new CFormControl().FormText("");
         }
 
         /// <summary>
@@ -1096,8 +1097,8 @@ namespace Live_Prospector.Control
             btn_email_stop.Visible = true;
 
             searchThread = new ThreadStart(Email_Start);
-            searchThread_Thread = new Thread(searchThread);
-            searchThread_Thread.Start();
+            emailThread_Thread = new Thread(searchThread);
+            emailThread_Thread.Start();
         }
 
         private void btn_email_stop_Click(object sender, EventArgs e)
@@ -1141,7 +1142,7 @@ namespace Live_Prospector.Control
 
         /// <summary>
         /// Called by the worker at the end of the loop and by the Stop button. It resets the
-        /// buttons, then aborts the shared thread.
+        /// buttons, then aborts the email thread.
         /// </summary>
         private void Email_Stop()
         {
@@ -1159,7 +1160,7 @@ namespace Live_Prospector.Control
 
             try
             {
-                searchThread_Thread.Abort();
+                emailThread_Thread.Abort();
             }
             catch (Exception ex)
             {

@@ -15,9 +15,10 @@ namespace Live_Prospector.Tests
     /// </summary>
     public class CompanyBrowserTests
     {
-        static UC_Company Open(string keyword)
+        static UC_Company Open(string keyword, bool newFolder = true)
         {
-            TestHelper.NewWorkFolder();
+            if (newFolder)
+                TestHelper.NewWorkFolder();
             TestHelper.ResetSite();
             var registry = new CRegistry();
             foreach (var setting in new Dictionary<string, string> { { "Company_Keyword", keyword }, { "Company_Min_Size", "11" },
@@ -29,10 +30,10 @@ namespace Live_Prospector.Tests
             return company;
         }
 
-        static void Run(UC_Company company, string handler, int seconds)
+        static void Run(UC_Company company, string handler, int seconds, string thread = "searchThread_Thread")
         {
             TestHelper.Call(company, handler, null, EventArgs.Empty);
-            System.Threading.Thread worker = TestHelper.Get<System.Threading.Thread>(company, "searchThread_Thread");
+            System.Threading.Thread worker = TestHelper.Get<System.Threading.Thread>(company, thread);
             TestHelper.WaitFor(() => !worker.IsAlive, seconds);
         }
 
@@ -42,8 +43,9 @@ namespace Live_Prospector.Tests
             UC_Company company = Open("Northwind");
             Run(company, "btn_Start_Click", 600);
             var stored = new CCsv().ReadCsv<CCompanyList>(UC_Company.LINKEDCOMPANYPATH);
-            Assert.Equal(new[] { "Ann Lee", "Kim Park", "Ian Moss", "Lia Berg" }, stored.Select(c => c.Username));
-            Assert.Equal(new[] { "Northwind Traders", "Northwind Traders", "Northwind Logistics", "Northwind Labs" }, stored.Select(c => c.Company));
+            // Sizes 11 to 200: Northwind Labs (8 employees) is left out.
+            Assert.Equal(new[] { "Ann Lee", "Kim Park", "Ian Moss", "Rob Hale" }, stored.Select(c => c.Username));
+            Assert.Equal(new[] { "Northwind Traders", "Northwind Traders", "Northwind Logistics", "Northwind Retail" }, stored.Select(c => c.Company));
             Assert.Equal("ann.lee@northwind.example", stored[0].Email);
             Assert.Equal("+49 30 7654321", stored[1].Phone);
             Assert.Equal("https://www.linkedin.com/in/ann-lee/", stored[0].Linkedin);
@@ -55,19 +57,33 @@ namespace Live_Prospector.Tests
             grid.Rows[1].Cells[0].Value = true;
             grid.Rows[2].Cells[0].Value = true;
             company.InviteList.SelectedItem = "Connect";
-            Run(company, "btn_invite_start_Click", 200);
+            Run(company, "btn_invite_start_Click", 200, "inviteThread_Thread");
             var invites = TestHelper.SiteLog().Where(e => e["action"] == "invite").ToList();
             Assert.Equal(new[] { "kim-park", "ian-moss" }, invites.Select(e => e["to"]));
             Assert.All(invites, e => Assert.Contains("I would like to add you to my network.", e["note"]));
         }
 
         [Fact]
-        public void StartWithAKeywordThatMatchesNothingStoresNothing()
+        public void StartWithAKeywordThatMatchesNothingStoresNothingAndLeavesAnInviteRunStartedMeanwhileGoing()
         {
-            UC_Company company = Open("Nomatch");
-            Run(company, "btn_Start_Click", 300);
-            Assert.Empty(new CCsv().ReadCsv<CCompanyList>(UC_Company.LINKEDCOMPANYPATH));
-            Assert.Equal(0, TestHelper.Get<DataGridView>(company, "dgv_company").Rows.Count);
+            TestHelper.NewWorkFolder();
+            new CCsv().SaveCsv(new List<CCompanyList> {
+                new CCompanyList { Username = "Kim Park", Linkedin = "https://www.linkedin.com/in/kim-park/", Company = "Northwind Traders" },
+                new CCompanyList { Username = "Ian Moss", Linkedin = "https://www.linkedin.com/in/ian-moss/", Company = "Northwind Logistics" } }, "data/linkedin company.csv");
+            UC_Company company = Open("Nomatch", false);
+            DataGridView grid = TestHelper.Get<DataGridView>(company, "dgv_company");
+            TestHelper.WaitFor(() => grid.Rows.Count == 2);
+            grid.Rows[0].Cells[0].Value = true;
+            grid.Rows[1].Cells[0].Value = true;
+            company.InviteList.SelectedItem = "Connect";
+            TestHelper.Call(company, "btn_Start_Click", null, EventArgs.Empty);
+            System.Threading.Thread search = company.searchThread_Thread;
+            Run(company, "btn_invite_start_Click", 300, "inviteThread_Thread");
+            TestHelper.WaitFor(() => !search.IsAlive, 300);
+            Assert.Equal(new[] { "Kim Park", "Ian Moss" }, new CCsv().ReadCsv<CCompanyList>(UC_Company.LINKEDCOMPANYPATH).Select(c => c.Username));
+            Assert.Equal(2, grid.Rows.Count);
+            // The search ended first, and left the invite run and its browser alone.
+            Assert.Equal(new[] { "kim-park", "ian-moss" }, TestHelper.Logged("invite", "to"));
         }
     }
 }

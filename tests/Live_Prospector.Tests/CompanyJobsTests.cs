@@ -166,7 +166,7 @@ namespace Live_Prospector.Tests
             TestHelper.Get<CheckBox>(company, "cb_company").Checked = true;
 
             TestHelper.Call(company, "btn_email_start_Click", null, EventArgs.Empty);
-            TestHelper.WaitFor(() => Mails().Count == 2 && !company.searchThread_Thread.IsAlive);
+            TestHelper.WaitFor(() => Mails().Count == 2 && !company.emailThread_Thread.IsAlive);
             Assert.True(TestHelper.Get<System.Windows.Forms.Control>(company, "btn_email_start").Visible);
             foreach (int i in new[] { 1, 3 })
             {
@@ -189,7 +189,7 @@ namespace Live_Prospector.Tests
             Assert.False(TestHelper.Get<System.Windows.Forms.Control>(company, "btn_email_start").Visible);
             TestHelper.WaitFor(() => Mails().Count > 0);
             TestHelper.Call(company, "btn_email_stop_Click", null, EventArgs.Empty);
-            TestHelper.WaitFor(() => !company.searchThread_Thread.IsAlive);
+            TestHelper.WaitFor(() => !company.emailThread_Thread.IsAlive);
             Assert.True(TestHelper.Get<System.Windows.Forms.Control>(company, "btn_email_start").Visible);
             Thread.Sleep(1500); // a mail already handed to the server at Stop may still land
             Assert.InRange(Mails().Count, 1, 38);
