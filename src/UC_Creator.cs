@@ -5,8 +5,8 @@
  * and the email finder, and follows each ticked event to its organiser's company page. It then
  * runs the finder's domain search on that company's website and appends each new contact with an
  * email to both the contacts file and the grid. The Invite, Message and Email jobs later read the
- * ticked dgv_profile rows back through GetCompany(int), and all jobs share searchThread_Thread and
- * searchDriver.
+ * ticked dgv_profile rows back through GetCompany(int); each job keeps its own thread, and the
+ * browser jobs their own driver.
  */
 using CsvHelper;
 using Live_Prospector.Classes;
@@ -74,12 +74,17 @@ namespace Live_Prospector.Control
     }
 
     /// <summary>
-    /// Shared by the Search, Invite, Message and Email jobs. Starting any job overwrites these
-    /// fields, so each stop method quits and aborts whichever driver and thread were assigned last.
+    /// The Search, Invite, Message and Email jobs each keep their own thread (and the browser
+    /// jobs their own driver), so each stop method quits and aborts only its own job's.
     /// </summary>
     public ThreadStart searchThread;
     public Thread searchThread_Thread;
+    public Thread inviteThread_Thread;
+    public Thread emailThread_Thread;
+    public Thread messageThread_Thread;
     public IWebDriver searchDriver;
+    public IWebDriver inviteDriver;
+    public IWebDriver messageDriver;
 
     public ComboBox LinkedinAccount
     {
@@ -161,7 +166,7 @@ namespace Live_Prospector.Control
     {
       try
       {
-        dgv_linkedin.Rows.Clear();
+        Invoke((MethodInvoker)(() => dgv_linkedin.Rows.Clear()));
         // Rows with an empty Title are skipped. Any read or parse failure leaves the grid cleared
         // and is swallowed by the empty catch.
         var items = csv.ReadCsv<CLinkedinEvent>(EVENTPATH).Where(x => x.Title != "");
@@ -181,7 +186,7 @@ namespace Live_Prospector.Control
     {
       try
       {
-        dgv_profile.Rows.Clear();
+        Invoke((MethodInvoker)(() => dgv_profile.Rows.Clear()));
         // Contacts with an empty Username are skipped, the same rule btn_attend_Open_Click applies
         // to an opened file.
         var items = csv.ReadCsv<CCreatorList>(LINKEDCOMPANYPATH).Where(x => x.Username != "");
@@ -308,6 +313,11 @@ namespace Live_Prospector.Control
     private void btn_Start_Click(object sender, EventArgs e)
     {
       fc.EventClick(btn_Event);
+      if (!int.TryParse(tb_limit.Text, out int limit))
+      {
+        MessageBox.Show("The number you’ve entered is incorrect.");
+        return;
+      }
       btn_Start.Visible = false;
       btn_Stop.Visible = true;
       searchThread = Search_Start;
@@ -566,6 +576,7 @@ namespace Live_Prospector.Control
       }
       catch (Exception)
       { }
+      new CFormControl().FormText("");
 
       try
       {
@@ -573,8 +584,6 @@ namespace Live_Prospector.Control
       }
       catch (Exception)
       { }
-
-      new CFormControl().FormText("");
     }
 
     private void btn_attend_Save_Click(object sender, EventArgs e)
@@ -708,8 +717,8 @@ namespace Live_Prospector.Control
       btn_invite_start.Visible = false;
       btn_invite_stop.Visible = true;
       searchThread = Invite_Start;
-      searchThread_Thread = new Thread(searchThread);
-      searchThread_Thread.Start();
+      inviteThread_Thread = new Thread(searchThread);
+      inviteThread_Thread.Start();
     }
 
     /// <summary>
@@ -720,8 +729,8 @@ namespace Live_Prospector.Control
     {
       try
       {
-        searchDriver = wb.GoogleChrome();
-        wb.LinkedinLogin(searchDriver, sLinkedinUsername, sLinkedinPassword);
+        inviteDriver = wb.GoogleChrome();
+        wb.LinkedinLogin(inviteDriver, sLinkedinUsername, sLinkedinPassword);
         Thread.Sleep(1000);
 
         var iInviteSent = 0;
@@ -734,7 +743,7 @@ namespace Live_Prospector.Control
             if (Convert.ToBoolean(dgv_profile.Rows[i].Cells[0].Value))
             {
               dgv_profile.Rows[i].Selected = true;
-              searchDriver.Navigate().GoToUrl(item.Linkedin);
+              inviteDriver.Navigate().GoToUrl(item.Linkedin);
               Thread.Sleep(1000);
 
               // iInviteSent / 2 is 0 only while iInviteSent is 0 or 1. So the first two ticked
@@ -742,11 +751,11 @@ namespace Live_Prospector.Control
               // PeopleConnect receives empty strings and false.
               if ((iInviteSent / 2) == 0)
               {
-                wb.PeopleConnect(searchDriver, item.Username, tb_invite.Text, true);
+                wb.PeopleConnect(inviteDriver, item.Username, tb_invite.Text, true);
               }
               else
               {
-                wb.PeopleConnect(searchDriver, "", "", false);
+                wb.PeopleConnect(inviteDriver, "", "", false);
               }
 
               iInviteSent++;
@@ -773,19 +782,18 @@ namespace Live_Prospector.Control
       btn_invite_stop.Visible = false;
       try
       {
-        searchDriver.Quit();
+        inviteDriver.Quit();
       }
       catch (Exception)
       { }
+      new CFormControl().FormText("");
 
       try
       {
-        searchThread_Thread.Abort();
+        inviteThread_Thread.Abort();
       }
       catch (Exception)
       { }
-
-      new CFormControl().FormText("");
     }
 
     /// <summary>
@@ -886,8 +894,8 @@ namespace Live_Prospector.Control
       btn_email_start.Visible = false;
       btn_email_stop.Visible = true;
       searchThread = Email_Start;
-      searchThread_Thread = new Thread(searchThread);
-      searchThread_Thread.Start();
+      emailThread_Thread = new Thread(searchThread);
+      emailThread_Thread.Start();
     }
 
     private void btn_email_stop_Click(object sender, EventArgs e)
@@ -938,7 +946,7 @@ namespace Live_Prospector.Control
       { }
       try
       {
-        searchThread_Thread.Abort();
+        emailThread_Thread.Abort();
       }
       catch (Exception)
       { }
@@ -1111,17 +1119,16 @@ namespace Live_Prospector.Control
     }
 
     /// <summary>
-    /// Starts Message_Start on the shared thread fields. The buttons it toggles are the Invite
-    /// pair, not the Message pair.
+    /// Starts Message_Start on its own thread and swaps the Message button for its Stop.
     /// </summary>
     private void btn_message_strart_Click(object sender, EventArgs e)
     {
       fc.EventClick(btn_Event);
-      btn_invite_start.Visible = false;
-      btn_invite_stop.Visible = true;
+      btn_message_strart.Visible = false;
+      btn_message_stop.Visible = true;
       searchThread = Message_Start;
-      searchThread_Thread = new Thread(searchThread);
-      searchThread_Thread.Start();
+      messageThread_Thread = new Thread(searchThread);
+      messageThread_Thread.Start();
     }
 
     private void btn_message_stop_Click(object sender, EventArgs e)
@@ -1131,23 +1138,22 @@ namespace Live_Prospector.Control
 
     private void Message_Stop()
     {
-      btn_invite_start.Visible = true;
-      btn_invite_stop.Visible = false;
+      btn_message_strart.Visible = true;
+      btn_message_stop.Visible = false;
       try
       {
-        searchDriver.Quit();
+        messageDriver.Quit();
       }
       catch (Exception)
       { }
-
-      try
-      {
-        searchThread_Thread.Abort();
-      }
-      catch (Exception)
-      { }
-
       new CFormControl().FormText("");
+
+      try
+      {
+        messageThread_Thread.Abort();
+      }
+      catch (Exception)
+      { }
     }
 
     /// <summary>
@@ -1158,8 +1164,8 @@ namespace Live_Prospector.Control
     {
       try
       {
-        searchDriver = wb.GoogleChrome();
-        wb.LinkedinLogin(searchDriver, sLinkedinUsername, sLinkedinPassword);
+        messageDriver = wb.GoogleChrome();
+        wb.LinkedinLogin(messageDriver, sLinkedinUsername, sLinkedinPassword);
         Thread.Sleep(1000);
 
         for (int i = 0; i < dgv_profile.Rows.Count; i++)
@@ -1170,9 +1176,9 @@ namespace Live_Prospector.Control
             if (Convert.ToBoolean(dgv_profile.Rows[i].Cells[0].Value))
             {
               dgv_profile.Rows[i].Selected = true;
-              searchDriver.Navigate().GoToUrl(item.Linkedin);
+              messageDriver.Navigate().GoToUrl(item.Linkedin);
               Thread.Sleep(1000);
-              wb.SendMessage(searchDriver, item.Username, tb_message.Text, sLinkedinUsername, true);
+              wb.SendMessage(messageDriver, item.Username, tb_message.Text, sLinkedinUsername, true);
               fc.FormWait(10, 10);
             }
           }
@@ -2141,8 +2147,8 @@ namespace Live_Prospector.Control
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
     /// <summary>
-    /// btn_message_stop is wired to Message_Stop, which quits the shared driver and aborts the
-    /// shared thread.
+    /// btn_message_stop is wired to Message_Stop, which quits the message driver and aborts the
+    /// message thread.
     /// </summary>
     private Bunifu.Framework.UI.BunifuTileButton btn_message_stop;
     private Bunifu.Framework.UI.BunifuTileButton btn_message_strart;

@@ -29,13 +29,16 @@ namespace Live_Prospector.Tests
             return creator;
         }
 
-        static void Run(UC_Creator creator, string handler, int seconds, params int[] check)
+        /// <summary>Checks the rows, presses the job's button and waits until the job's thread ends.</summary>
+        static void Run(UC_Creator creator, string handler, string thread, int seconds, params int[] check)
         {
             DataGridView grid = TestHelper.Get<DataGridView>(creator, handler == "btn_Start_Click" ? "dgv_linkedin" : "dgv_profile");
             foreach (int row in check)
                 grid.Rows[row].Cells[0].Value = true;
             TestHelper.Call(creator, handler, null, EventArgs.Empty);
-            Thread worker = TestHelper.Get<Thread>(creator, "searchThread_Thread");
+            Thread worker = TestHelper.Get<Thread>(creator, thread);
+            if (handler == "btn_message_strart_Click")
+                Assert.True(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_message_stop").Visible);
             TestHelper.WaitFor(() => !worker.IsAlive, seconds);
         }
 
@@ -44,7 +47,7 @@ namespace Live_Prospector.Tests
         {
             var events = new[] { "7101", "7103", "7102" }.Select(id => new CLinkedinEvent { Title = "Event " + id, Link = "https://www.linkedin.com/events/" + id + "/", Account = TestHelper.USER }).ToList();
             UC_Creator creator = Open(events);
-            Run(creator, "btn_Start_Click", 600, 0, 2);
+            Run(creator, "btn_Start_Click", "searchThread_Thread", 600, 0, 2);
             var stored = new CCsv().ReadCsv<CCreatorList>(UC_Creator.LINKEDCOMPANYPATH);
             Assert.Equal(new[] { "Noa Vidal", "Ola Sund", "Uma Roth" }, stored.Select(c => c.Username));
             Assert.Equal(new[] { "Brightwave", "Datafy", "Datafy" }, stored.Select(c => c.Company));
@@ -56,7 +59,7 @@ namespace Live_Prospector.Tests
             Assert.Equal(new[] { "7101", "7102" }, TestHelper.SiteLog().Where(e => e["action"] == "attend").Select(e => e["event"]));
 
             creator.InviteList.SelectedItem = "Connect";
-            Run(creator, "btn_invite_start_Click", 200, 0, 1);
+            Run(creator, "btn_invite_start_Click", "inviteThread_Thread", 200, 0, 1);
             var invites = TestHelper.SiteLog().Where(e => e["action"] == "invite").ToList();
             Assert.Equal(new[] { "noa-vidal", "ola-sund" }, invites.Select(e => e["to"]));
             Assert.All(invites, e => Assert.Contains("I would like to add you to my network.", e["note"]));
@@ -64,10 +67,11 @@ namespace Live_Prospector.Tests
             // Uma Roth is a connection of the account, so a message reaches her.
             contacts.Rows[0].Cells[0].Value = contacts.Rows[1].Cells[0].Value = false;
             creator.MessageList.SelectedItem = "Hello";
-            Run(creator, "btn_message_strart_Click", 200, 2);
+            Run(creator, "btn_message_strart_Click", "messageThread_Thread", 200, 2);
             Assert.Equal(new[] { "uma-roth" }, TestHelper.Logged("message", "to"));
             Assert.Equal("Hi, nice to be connected. Shall we talk about how we could work together?", TestHelper.Logged("message", "text").Single());
-            Assert.True(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_invite_start").Visible);
+            Assert.True(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_message_strart").Visible);
+            Assert.False(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_message_stop").Visible);
         }
     }
 }

@@ -173,7 +173,7 @@ namespace Live_Prospector.Tests
             string maildir = Environment.GetEnvironmentVariable("LP_MAILDIR");
             TestHelper.Call(creator, "btn_email_start_Click", null, EventArgs.Empty);
             TestHelper.WaitFor(() => TestHelper.Mails(maildir).Count(m => m.Contains(subject)) == 2
-                && TestHelper.Get<Thread>(creator, "searchThread_Thread").Join(0));
+                && TestHelper.Get<Thread>(creator, "emailThread_Thread").Join(0));
             var mails = TestHelper.Mails(maildir).Where(m => m.Contains("Subject: " + subject)).ToList();
             Assert.All(mails, m => Assert.Contains(BODY, m));
             Assert.Single(mails, m => m.Contains("To: \"Person 1\" <p1@mail.org>"));
@@ -196,7 +196,7 @@ namespace Live_Prospector.Tests
             Assert.True(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_email_start").Visible);
             Assert.False(TestHelper.Get<System.Windows.Forms.Control>(creator, "btn_email_stop").Visible);
             first.Close();
-            TestHelper.WaitFor(() => TestHelper.Get<Thread>(creator, "searchThread_Thread").Join(0));
+            TestHelper.WaitFor(() => TestHelper.Get<Thread>(creator, "emailThread_Thread").Join(0));
             Thread.Sleep(500);
             Assert.False(server.Pending());
             server.Stop();
