@@ -70,16 +70,18 @@ namespace Live_Prospector.Control
         /// </summary>
         CWebBrowser wb = new CWebBrowser();
         /// <summary>
-        /// The connection search and the invitation withdrawal both store their worker here, so
-        /// Search_Stop or Withdraw_Stop acts on whichever started last.
+        /// The connection search's worker, and the invitation withdrawal's own, so Search_Stop and
+        /// Withdraw_Stop each act on their own run.
         /// </summary>
         public ThreadStart SearchThread;
         public Thread SearchThread_Thread;
+        public Thread WithdrawThread_Thread;
         /// <summary>
-        /// Browser of the running search or withdraw session. The worker creates it and the stop
-        /// methods quit it.
+        /// Browsers of the running search and withdraw sessions. Each worker creates its own and
+        /// its stop method quits it.
         /// </summary>
         public IWebDriver SearchDriver;
+        public IWebDriver WithdrawDriver;
         /// <summary>
         /// Worker that refills the grid from a CSV. Each reload aborts the previous one before
         /// starting a new one.
@@ -209,7 +211,7 @@ namespace Live_Prospector.Control
         /// Called from the Stop button on the UI thread or from the search thread itself. Each step
         /// has its own try, so a missing driver or thread does not skip the rest. When the search
         /// thread calls this, Abort raises ThreadAbortException on that thread, and the runtime
-        /// re-raises it after the catch, so FormText is not reached there.
+        /// re-raises it after the catch, so the status is cleared before it.
         /// </summary>
         public void Search_Stop()
         {
@@ -229,6 +231,8 @@ namespace Live_Prospector.Control
             catch (Exception ex)
             {
             }
+            CFormControl FormControl = new CFormControl();
+            FormControl.FormText("");
             try
             {
                 SearchThread_Thread.Abort();
@@ -236,8 +240,6 @@ namespace Live_Prospector.Control
             catch (Exception ex)
             {
             }
-            CFormControl FormControl = new CFormControl();
-            FormControl.FormText("");
         }
         /// <summary>
         /// Runs on the search thread. It dispatches on the mode chosen in comboBox1 and ends with
@@ -320,7 +322,7 @@ namespace Live_Prospector.Control
                         }
                         try
                         {
-                            name = messageDriver.FindElement(By.XPath("//h1[@class='pv-top-card-section__name inline t-24 t-black t-normal']")).Text;
+                            name = SearchDriver.FindElement(By.XPath("//h1[@class='pv-top-card-section__name inline t-24 t-black t-normal']")).Text;
                         }
                         catch (Exception ex)
                         {
@@ -334,7 +336,16 @@ namespace Live_Prospector.Control
                         // a rerun passes over people handled before.
                         if (CheckLinkedin(name))
                         {
-                            GetConnection(SearchDriver, url, name, cb_message.Checked);
+                            try
+                            {
+                                GetConnection(SearchDriver, url, name, cb_message.Checked);
+                            }
+                            catch (Exception ex)
+                            {
+                                // A failed profile step skips only this card: its tab is closed
+                                // and the walk goes on with the next card.
+                                wb.CloseLastTab(SearchDriver);
+                            }
                             cnt++;
                             // Reaching the limit calls Search_Stop on this thread, which quits the
                             // driver and aborts the thread, so the walk ends here.
@@ -1311,15 +1322,15 @@ namespace Live_Prospector.Control
         private Bunifu.Framework.UI.BunifuImageButton btn_email;
 
         /// <summary>
-        /// Disables the button and runs Withdraw_Start on a worker kept in the same SearchThread
-        /// fields as the connection search.
+        /// Disables the button and runs Withdraw_Start on its own worker, apart from the
+        /// connection search's.
         /// </summary>
         private void btn_withdraw_Click(object sender, EventArgs e)
         {
             btn_withdraw.Enabled = false;
             SearchThread = new ThreadStart(Withdraw_Start);
-            SearchThread_Thread = new Thread(SearchThread);
-            SearchThread_Thread.Start();
+            WithdrawThread_Thread = new Thread(SearchThread);
+            WithdrawThread_Thread.Start();
         }
         /// <summary>
         /// Clears the status, re-enables the button, quits the driver and aborts the worker, each
@@ -1339,14 +1350,14 @@ namespace Live_Prospector.Control
             }
             try
             {
-                SearchDriver.Quit();
+                WithdrawDriver.Quit();
             }
             catch (Exception ex)
             {
             }
             try
             {
-                SearchThread_Thread.Abort();
+                WithdrawThread_Thread.Abort();
             }
             catch (Exception ex)
             {
@@ -1363,11 +1374,11 @@ namespace Live_Prospector.Control
 
             try
             {
-                SearchDriver = wb.GoogleChrome();
-                wb.LinkedinLogin(SearchDriver, sLinkedinUsername, sLinkedinPassword);
+                WithdrawDriver = wb.GoogleChrome();
+                wb.LinkedinLogin(WithdrawDriver, sLinkedinUsername, sLinkedinPassword);
                 Thread.Sleep(1000);
 
-                SearchDriver.Navigate().GoToUrl("https://www.linkedin.com/mynetwork/invitation-manager/sent/");
+                WithdrawDriver.Navigate().GoToUrl("https://www.linkedin.com/mynetwork/invitation-manager/sent/");
 
                 Thread.Sleep(1000);
                 // Parenthesized so a position can be appended: "(...)[3]" picks the third matching
@@ -1375,16 +1386,16 @@ namespace Live_Prospector.Control
                 string invitecardXpath = "(//li[contains(@class, 'invitation-card')])";
                 for (int i = 0; i < 50; i++)
                 {
-                    ReadOnlyCollection<IWebElement> el = SearchDriver.FindElements(By.XPath(invitecardXpath));
+                    ReadOnlyCollection<IWebElement> el = WithdrawDriver.FindElements(By.XPath(invitecardXpath));
                     // j is a one-based XPath position. After a withdrawal the remaining cards
                     // shift up, so j-- makes the next pass test the same position again.
                     for (int j = 1; j <= 100; j++)
                     {
                         try
                         {
-                            IWebElement element = SearchDriver.FindElement(By.XPath(invitecardXpath + "[" + j.ToString() + "]//time"));
+                            IWebElement element = WithdrawDriver.FindElement(By.XPath(invitecardXpath + "[" + j.ToString() + "]//time"));
                             string time = element.Text;
-                            wb.ElementHover(SearchDriver, element);
+                            wb.ElementHover(WithdrawDriver, element);
                             // && binds tighter than ||, so any age containing "month" qualifies
                             // whatever cb_day says. A week count qualifies only with "14 days" and
                             // a value of 2 or more: "3 weeks ago" qualifies under 14 days, while
@@ -1393,11 +1404,11 @@ namespace Live_Prospector.Control
                             {
                                 try
                                 {
-                                    SearchDriver.FindElement(By.XPath(invitecardXpath + "[" + j.ToString() + "]//button[@data-control-name='withdraw_single']")).Click();
+                                    WithdrawDriver.FindElement(By.XPath(invitecardXpath + "[" + j.ToString() + "]//button[@data-control-name='withdraw_single']")).Click();
                                     Thread.Sleep(1000);
                                     // Confirms the withdrawal in the dialog that the first click
                                     // opens.
-                                    SearchDriver.FindElement(By.XPath("//span[text()='Withdraw']")).Click();
+                                    WithdrawDriver.FindElement(By.XPath("//span[text()='Withdraw']")).Click();
                                     CFormControl FormControl = new CFormControl();
                                     FormControl.FormWait(5, 5);
                                     j--;
@@ -1412,7 +1423,7 @@ namespace Live_Prospector.Control
                         {
                             // A position with no card, or a failed read, scrolls down and waits;
                             // the loop then moves on to the next j.
-                            wb.PageDown(SearchDriver);
+                            wb.PageDown(WithdrawDriver);
                             CFormControl FormControl = new CFormControl();
                             FormControl.FormWait(10, 10);
                         }
@@ -1420,7 +1431,7 @@ namespace Live_Prospector.Control
 
                     // Next is clicked after each page scan. When it is missing, the exception
                     // reaches the outer catch and Withdraw_Stop cleans up.
-                    SearchDriver.FindElement(By.XPath("//button[@aria-label='Next']")).Click();
+                    WithdrawDriver.FindElement(By.XPath("//button[@aria-label='Next']")).Click();
                     CFormControl FormControl123 = new CFormControl();
                     FormControl123.FormWait(10, 10);
                 }

@@ -75,27 +75,46 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
+        public void StartWhileAMessageRunShowsAProfileStoresTheCardsOwnNames()
+        {
+            UC_Manage manage = Open();
+            new CCsv().SaveCsv(new List<CLinkedinCleanUser> {
+                new CLinkedinCleanUser { Username = "Dee Ward", Linkedin = "https://www.linkedin.com/in/dee-ward/", Account = TestHelper.USER },
+                new CLinkedinCleanUser { Username = "Uma Roth", Linkedin = "https://www.linkedin.com/in/uma-roth/", Account = TestHelper.USER } }, UC_Manage.CleanPath);
+            DataGridView grid = TestHelper.Get<DataGridView>(manage, "dgv_linkedin");
+            manage.LinkedinAccount.SelectedIndex = -1;
+            manage.LinkedinAccount.SelectedItem = TestHelper.USER;
+            TestHelper.WaitFor(() => grid.Rows.Count == 2);
+            grid.Rows[0].Cells[0].Value = grid.Rows[1].Cells[0].Value = true;
+            TestHelper.Get<CheckBox>(manage, "cb_duplicate").Checked = true;
+            TestHelper.Call(manage, "btn_Send_Click", null, EventArgs.Empty);
+            TestHelper.WaitFor(() => TestHelper.Get<OpenQA.Selenium.IWebDriver>(manage, "messageDriver")?.Url.Contains("/in/") == true, 120);
+            TestHelper.Get<TextBox>(manage, "tb_limit").Text = "2";
+            TestHelper.Call(manage, "btn_Start_Click", null, EventArgs.Empty);
+            TestHelper.WaitFor(() => !manage.SearchThread_Thread.IsAlive, 400);
+            Assert.Equal(new[] { "Dee Ward", "Uma Roth", "Ann Lee", "Bob Ray" }, new CCsv().ReadCsv<CLinkedinCleanUser>(UC_Manage.CleanPath).Select(u => u.Username));
+            TestHelper.WaitFor(() => !TestHelper.Get<Thread>(manage, "messageThread_Thread").IsAlive, 200);
+        }
+
+        [Fact]
         public void MessageOnAPageWithoutASendButtonGivesUpInsteadOfWaitingForever()
         {
             object wb = Activator.CreateInstance(typeof(FrmMain).Assembly.GetType("Live_Prospector.Classes.CWebBrowser"), true);
             var driver = (OpenQA.Selenium.IWebDriver)TestHelper.Call(wb, "GoogleChrome");
-            try
+            driver.Navigate().GoToUrl("data:text/html,<textarea></textarea>");
+            object sent = null;
+            var run = new Thread(() =>
             {
-                driver.Navigate().GoToUrl("data:text/html,<textarea></textarea>");
-                object sent = null;
-                var run = new Thread(() =>
-                {
-                    TestHelper.Call(wb, "InputMessage", driver, "Shall we talk?");
-                    sent = TestHelper.Call(wb, "InputServieMessage", driver, "Ann Lee", "Shall we talk?");
-                }) { IsBackground = true };
-                run.Start();
-                Assert.True(run.Join(TimeSpan.FromSeconds(150)), "still waiting for a send button");
-                Assert.Equal(false, sent);
-            }
-            finally
-            {
-                driver.Quit();
-            }
+                TestHelper.Call(wb, "InputMessage", driver, "Shall we talk?");
+                sent = TestHelper.Call(wb, "InputServieMessage", driver, "Ann Lee", "Shall we talk?");
+            });
+            run.Start();
+            bool ended = run.Join(TimeSpan.FromSeconds(150));
+            if (!ended)
+                run.Abort();
+            driver.Quit();
+            Assert.True(ended, "still waiting for a send button");
+            Assert.Equal(false, sent);
         }
 
         [Fact]
@@ -103,7 +122,7 @@ namespace Live_Prospector.Tests
         {
             UC_Manage manage = Open();
             TestHelper.Call(manage, "btn_withdraw_Click", null, EventArgs.Empty);
-            TestHelper.WaitFor(() => !manage.SearchThread_Thread.IsAlive, 500);
+            TestHelper.WaitFor(() => !manage.WithdrawThread_Thread.IsAlive, 500);
             Assert.Equal(new[] { "hal-ames-7", "abe-drake-60", "kay-grant-130", "kay-irwin-170" }, TestHelper.Logged("withdraw", "person"));
             Assert.True(manage.Controls.Find("btn_withdraw", true)[0].Enabled);
         }
