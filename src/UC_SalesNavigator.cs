@@ -406,12 +406,16 @@ namespace Live_Prospector.Control
         }
 
         /// <summary>
-        /// Swaps the start button for the stop button before starting the worker, so the stop
-        /// button is available while Search_Start runs.
+        /// Refuses a limit that is neither empty nor a number. Swaps the start button for the stop
+        /// button before starting the worker, so the stop button is available while Search_Start runs.
         /// </summary>
         private void btn_Search_Start_Click(object sender, EventArgs e)
         {
             fc.EventClick(btn_Event);
+            if (textBox_Limit.Text != "" && !int.TryParse(textBox_Limit.Text, out int limit))
+            {
+                MessageBox.Show("The number you’ve entered is incorrect."); return;
+            }
             this.btn_Search_Start.Visible = false;
             this.btn_Search_Stop.Visible = true;
             this.navigatorThread = new ThreadStart(Search_Start);
@@ -955,7 +959,8 @@ namespace Live_Prospector.Control
         void getConnection(IWebDriver driver)
         {
             int added = 0;
-            // Parsed outside any try; Search_Start fills an empty box with "100" before this runs.
+            // Parsed outside any try; the Start button refuses text that is not a number, and
+            // Search_Start fills an empty box with "100" before this runs.
             int limit = int.Parse(textBox_Limit.Text);
             try
             {

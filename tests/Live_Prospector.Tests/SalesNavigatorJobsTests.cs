@@ -147,6 +147,18 @@ namespace Live_Prospector.Tests
         }
 
         [Fact]
+        public void StartRefusesALimitThatIsNotANumber()
+        {
+            UC_SalesNavigator nav = Open(out _);
+            Get<TextBox>(nav, "textBox_Limit").Text = "ten";
+            Answer();
+            Call(nav, "btn_Search_Start_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "The number you’ve entered is incorrect." }, Messages);
+            Assert.Null(Get<System.Threading.Thread>(nav, "navigatorThread_Thread"));
+            Assert.True(Get<Ctl>(nav, "btn_Search_Start").Visible);
+        }
+
+        [Fact]
         public void EnterInSearchShowsTheLeadsWhoseTitleHasTheText()
         {
             UC_SalesNavigator nav = Open(out DataGridView grid);
