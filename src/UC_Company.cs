@@ -261,12 +261,17 @@ namespace Live_Prospector.Control
         }
 
         /// <summary>
-        /// Swaps Start for Stop, then runs the whole search on a new thread so the UI stays
-        /// responsive.
+        /// Asks for numbers in Limit and Company Limit. Swaps Start for Stop, then runs the whole
+        /// search on a new thread so the UI stays responsive.
         /// </summary>
         private void btn_Start_Click(object sender, EventArgs e)
         {
             fc.EventClick(this.btn_Event);
+            if (!int.TryParse(tb_limit.Text, out int limit) || !int.TryParse(tb_company_limit.Text, out limit))
+            {
+                MessageBox.Show("The number you’ve entered is incorrect.");
+                return;
+            }
             btn_Start.Visible = false;
             btn_Stop.Visible = true;
 

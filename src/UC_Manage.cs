@@ -164,13 +164,18 @@ namespace Live_Prospector.Control
         }
 
         /// <summary>
-        /// Swaps Start for Stop and runs Search_Start on a new thread so the UI stays responsive;
-        /// the thread ends through Search_Stop.
+        /// Asks for a number in Limit. Swaps Start for Stop and runs Search_Start on a new thread so
+        /// the UI stays responsive; the thread ends through Search_Stop.
         /// </summary>
         private void btn_Start_Click(object sender, EventArgs e)
         {
             CFormControl FormControl = new CFormControl();
             FormControl.EventClick(btn_Event);
+            if (!int.TryParse(tb_limit.Text, out int limit))
+            {
+                MessageBox.Show("The number you’ve entered is incorrect.");
+                return;
+            }
             btn_Start.Visible = false;
             btn_Stop.Visible = true;
             SearchThread = new ThreadStart(Search_Start);
