@@ -69,7 +69,7 @@ namespace Live_Prospector.Tests
             TestHelper.NewWorkFolder();
             new CCsv().SaveCsv(new List<CCompanyList> {
                 new CCompanyList { Username = "Kim Park", Linkedin = "https://www.linkedin.com/in/kim-park/", Company = "Northwind Traders" },
-                new CCompanyList { Username = "Ian Moss", Linkedin = "https://www.linkedin.com/in/ian-moss/", Company = "Northwind Logistics" } }, "data/linkedin company.csv");
+                new CCompanyList { Username = "Ian Moss", Linkedin = "https://www.linkedin.com/in/ian-moss/", Company = "Northwind Logistics" } }, UC_Company.LINKEDCOMPANYPATH);
             UC_Company company = Open("Nomatch", false);
             DataGridView grid = TestHelper.Get<DataGridView>(company, "dgv_company");
             TestHelper.WaitFor(() => grid.Rows.Count == 2);
@@ -82,7 +82,7 @@ namespace Live_Prospector.Tests
             TestHelper.WaitFor(() => !search.IsAlive, 300);
             Assert.Equal(new[] { "Kim Park", "Ian Moss" }, new CCsv().ReadCsv<CCompanyList>(UC_Company.LINKEDCOMPANYPATH).Select(c => c.Username));
             Assert.Equal(2, grid.Rows.Count);
-            // The search ended first, and left the invite run and its browser alone.
+            // The search's end left the invite run and its browser alone.
             Assert.Equal(new[] { "kim-park", "ian-moss" }, TestHelper.Logged("invite", "to"));
         }
     }
