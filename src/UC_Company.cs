@@ -126,18 +126,18 @@ namespace Live_Prospector.Control
 
         /// <summary>
         /// Picks the account's password by username, then reloads the saved contacts into the grid
-        /// on a background thread; the local thread here does not touch the searchThread field.
+        /// on a background thread.
         /// </summary>
         private void c_linkedin_SelectedIndexChanged(object sender, EventArgs e)
         {
             sLinkedinUsername = c_linkedin.Text;
             sLinkedinPassword = new CAccount().GetPassword(sLinkedinUsername, Account.Linkedin.Instance._Account);
 
-            Thread searchThread = new Thread(() =>
+            Thread loadThread = new Thread(() =>
             {
                 LoadCompany();
             });
-            searchThread.Start();
+            loadThread.Start();
         }
 
         /// <summary>
@@ -166,14 +166,13 @@ namespace Live_Prospector.Control
         /// Adds one contact as a grid row; it is called from background threads, so the row insert
         /// is marshalled to the UI thread with Invoke.
         /// </summary>
-        private void AddCompany(CCsv.CCompanyList cLinkedin)
+        private void AddCompany(CCsv.CCompanyList contact)
         {
             try
             {
-                Image img = null;
                 // Thumbnail is built from the stored Image value at 50 by 50 to fit the 50-wide
                 // Image column; the raw value is kept in the hidden ImagePath column.
-                img = new CFormControl().ChangeImageSize(cLinkedin.Image, 50, 50);
+                Image img = new CFormControl().ChangeImageSize(contact.Image, 50, 50);
 
                 // Static Control setting: it turns off the cross-thread access check for all
                 // controls, which the worker threads in this file rely on when they read and write
@@ -185,7 +184,7 @@ namespace Live_Prospector.Control
                     // Cell order must match the indexes GetCompany reads back: 0 checkbox, 1 row
                     // number, 2 thumbnail, 3 image path, 4 name, 5 title, 6 information, 7 email,
                     // 8 phone, 9 website, 10 profile link, 11 company, 12 company link.
-                    dgv_company.Rows.Add(false, (dgv_company.Rows.Count + 1).ToString(), img, cLinkedin.Image, cLinkedin.Username, cLinkedin.Title, cLinkedin.Information, cLinkedin.Email, cLinkedin.Phone, cLinkedin.Website, cLinkedin.Linkedin, cLinkedin.Company, cLinkedin.Link);
+                    dgv_company.Rows.Add(false, (dgv_company.Rows.Count + 1).ToString(), img, contact.Image, contact.Username, contact.Title, contact.Information, contact.Email, contact.Phone, contact.Website, contact.Linkedin, contact.Company, contact.Link);
 
                     // Scrolls to the newest row so results appear as they are added.
                     dgv_company.FirstDisplayedScrollingRowIndex = dgv_company.RowCount - 1;
@@ -200,11 +199,11 @@ namespace Live_Prospector.Control
         /// Returns true when the contact is new, meaning no stored row has the same Username. The
         /// whole CSV is read on each call, and a read failure also returns true.
         /// </summary>
-        private bool CheckCompany(CCsv.CCompanyList CLinkedin)
+        private bool CheckCompany(CCsv.CCompanyList contact)
         {
             try
             {
-                List<CCsv.CCompanyList> cList = new CCsv().ReadCsv<CCsv.CCompanyList>(LINKEDCOMPANYPATH).Where(x => x.Username == CLinkedin.Username).ToList();
+                List<CCsv.CCompanyList> cList = new CCsv().ReadCsv<CCsv.CCompanyList>(LINKEDCOMPANYPATH).Where(x => x.Username == contact.Username).ToList();
                 if (cList.Count > 0)
                     return false;
             }
@@ -221,7 +220,7 @@ namespace Live_Prospector.Control
         /// </summary>
         private CCsv.CCompanyList GetCompany(int i)
         {
-            CCsv.CCompanyList cUser = new CCsv.CCompanyList() {
+            return new CCsv.CCompanyList() {
                 Image = dgv_company.Rows[i].Cells[3].Value.ToString(),
                 Username = dgv_company.Rows[i].Cells[4].Value.ToString(),
                 Title = dgv_company.Rows[i].Cells[5].Value.ToString(),
@@ -233,8 +232,6 @@ namespace Live_Prospector.Control
                 Company = dgv_company.Rows[i].Cells[11].Value.ToString(),
                 Link = dgv_company.Rows[i].Cells[12].Value.ToString()
             };
-
-            return cUser;
         }
 
         /// <summary>
@@ -243,7 +240,7 @@ namespace Live_Prospector.Control
         /// </summary>
         private CCsv.CCompanyList NewCompany()
         {
-            CCsv.CCompanyList cUser = new CCsv.CCompanyList()
+            return new CCsv.CCompanyList()
             {
                 Username = "",
                 Linkedin = "",
@@ -256,8 +253,6 @@ namespace Live_Prospector.Control
                 Information = "",
                 Link = ""
             };
-
-            return cUser;
         }
 
         /// <summary>
@@ -267,7 +262,7 @@ namespace Live_Prospector.Control
         private void btn_Start_Click(object sender, EventArgs e)
         {
             fc.EventClick(this.btn_Event);
-            if (!int.TryParse(tb_limit.Text, out int limit) || !int.TryParse(tb_company_limit.Text, out limit))
+            if (!int.TryParse(tb_limit.Text, out _) || !int.TryParse(tb_company_limit.Text, out _))
             {
                 MessageBox.Show("The number you’ve entered is incorrect.");
                 return;
@@ -308,15 +303,15 @@ namespace Live_Prospector.Control
                 if (!string.IsNullOrEmpty(tb_company_min_size.Text) && !string.IsNullOrEmpty(tb_company_max_size.Text))
                 {
                     // Lower bounds of the site's size buckets, in list order.
-                    int[] arr = new int[] {1, 11, 51, 201, 501, 1001, 5001, 10001};
+                    int[] sizeBounds = new int[] {1, 11, 51, 201, 501, 1001, 5001, 10001};
                     int minSize = int.Parse(tb_company_min_size.Text);
                     int maxSize = int.Parse(tb_company_max_size.Text);
                     // Min picks the first bucket whose lower bound is at least minSize, and max
                     // picks the first bound above maxSize. For example, min 11 and max 200 give
                     // iMinSize 1 and iMaxSize 3, so buckets 1 and 2 (list positions 2 and 3,
                     // 11-50 and 51-200) are clicked.
-                    int iMinSize = Array.FindIndex(arr, s => s >= minSize);
-                    int iMaxSize = Array.FindIndex(arr, s => s > maxSize);
+                    int iMinSize = Array.FindIndex(sizeBounds, s => s >= minSize);
+                    int iMaxSize = Array.FindIndex(sizeBounds, s => s > maxSize);
 
                     // Out-of-range values are pinned to the last bucket (index 7; for max, the end
                     // past it). Because this is else-if, only one side is pinned: if both are -1,
@@ -327,7 +322,7 @@ namespace Live_Prospector.Control
                     }
                     else if (iMaxSize == -1)
                     {
-                        iMaxSize = arr.Length;
+                        iMaxSize = sizeBounds.Length;
                     }
 
                     try
@@ -336,9 +331,9 @@ namespace Live_Prospector.Control
                         Thread.Sleep(3000);
                         
                         // XPath positions count from 1, so bucket index i is position i + 1.
-                        for (int iFindSize = iMinSize + 1; iFindSize <= iMaxSize; iFindSize++)
+                        for (int position = iMinSize + 1; position <= iMaxSize; position++)
                         {
-                            searchDriver.FindElement(By.XPath("//div[@id='hoverable-outlet-company-size-filter-value']//li[@class='search-reusables__collection-values-item'][" + iFindSize + "]//p[@class='display-flex']")).Click();
+                            searchDriver.FindElement(By.XPath("//div[@id='hoverable-outlet-company-size-filter-value']//li[@class='search-reusables__collection-values-item'][" + position + "]//p[@class='display-flex']")).Click();
                             Thread.Sleep(1000);
                         }
 
@@ -399,14 +394,15 @@ namespace Live_Prospector.Control
                 fc.FormWait(10, 10);
                 Thread.Sleep(1000);
 
-                // ADD caps how many company links are gathered across all result pages.
-                int ADD = int.Parse(tb_company_limit.Text);
-                int n = 0;
+                // companyLimit caps how many company links are gathered across all result pages.
+                int companyLimit = int.Parse(tb_company_limit.Text);
+                int linkCount = 0;
 
                 List<string> linkList = new List<string>();
 
-                // At most 100 pages are visited. Both breaks stop once n reaches ADD; for example,
-                // with ADD 25 and 10 links per page, collection stops partway through page 3.
+                // At most 100 pages are visited. Both breaks stop once linkCount reaches
+                // companyLimit; for example, with companyLimit 25 and 10 links per page, collection
+                // stops partway through page 3.
                 for (int i = 0; i < 100; i++)
                 {
                     // The class string, including its double and trailing spaces, must match the
@@ -414,14 +410,14 @@ namespace Live_Prospector.Control
                     foreach (IWebElement item in searchDriver.FindElements(By.XPath("//a[@class='app-aware-link  scale-down ']")))
                     {
                         linkList.Add(item.GetAttribute("href"));
-                        n++;
-                        if (n >= ADD)
+                        linkCount++;
+                        if (linkCount >= companyLimit)
                         {
                             break;
                         }
                     }
 
-                    if (n >= ADD)
+                    if (linkCount >= companyLimit)
                     {
                         break;
                     }
@@ -467,23 +463,23 @@ namespace Live_Prospector.Control
                 driver.Navigate().GoToUrl(link);
                 Thread.Sleep(1000);
 
-                var cLinkedin = NewCompany();
-                cLinkedin.Link = link;
-                cLinkedin.Company = driver.FindElement(By.XPath("//h1")).Text;
+                var company = NewCompany();
+                company.Link = link;
+                company.Company = driver.FindElement(By.XPath("//h1")).Text;
                 try
                 {
                     // The website link is tried first as a top-card button; if that is absent, the
                     // overflow menu is opened and its Visit website entry is read instead.
-                    cLinkedin.Website = driver.FindElement(By.XPath("//a[@class='ember-view org-top-card-primary-actions__action']")).GetAttribute("href");
+                    company.Website = driver.FindElement(By.XPath("//a[@class='ember-view org-top-card-primary-actions__action']")).GetAttribute("href");
                 }
                 catch
                 {
                     driver.FindElement(By.XPath("//button[@class='artdeco-dropdown__trigger artdeco-dropdown__trigger--placement-bottom ember-view org-overflow-menu__dropdown-trigger artdeco-button artdeco-button--1 artdeco-button--muted artdeco-button--circle artdeco-button--secondary']")).Click();
                     Thread.Sleep(1000);
-                    cLinkedin.Website = driver.FindElement(By.LinkText("Visit website")).GetAttribute("href");
+                    company.Website = driver.FindElement(By.LinkText("Visit website")).GetAttribute("href");
                 }
 
-                GetCompanyMember(driver, cLinkedin);
+                GetCompanyMember(driver, company);
             }
             catch (Exception ex)
             {
@@ -494,15 +490,15 @@ namespace Live_Prospector.Control
         /// <summary>
         /// Looks up the company website in the finder's domain search and saves each new contact
         /// that has an email, up to tb_limit per company. Only contacts with an email count toward
-        /// the limit, so ADD 0 returns right after the first new contact is checked.
+        /// the limit, so contactLimit 0 returns right after the first new contact is checked.
         /// </summary>
         private void GetCompanyMember(IWebDriver driver, CCsv.CCompanyList cCompany)
         {
             try
             {
-                int n = 0;
+                int savedCount = 0;
 
-                int ADD = int.Parse(tb_limit.Text);
+                int contactLimit = int.Parse(tb_limit.Text);
                 
                 driver.Navigate().GoToUrl("https://app.snov.io/domain-search");
                 Thread.Sleep(3000);
@@ -539,20 +535,20 @@ namespace Live_Prospector.Control
                         {
                             try
                             {
-                                var CLinkedin = NewCompany();
-                                CLinkedin.Website = cCompany.Website;
-                                CLinkedin.Company = cCompany.Company;
-                                CLinkedin.Link = cCompany.Link;
+                                var contact = NewCompany();
+                                contact.Website = cCompany.Website;
+                                contact.Company = cCompany.Company;
+                                contact.Link = cCompany.Link;
                                 // Username comes from the anchor text and is the key CheckCompany
                                 // and Delete match on.
-                                CLinkedin.Username = item.Text;
+                                contact.Username = item.Text;
                                 var link = item.GetAttribute("href");
 
                                 // Contacts already in the store are skipped, so a repeated search
                                 // does not re-scrape them.
-                                if (CheckCompany(CLinkedin))
+                                if (CheckCompany(contact))
                                 {
-                                    fc.FormText(CLinkedin.Username);
+                                    fc.FormText(contact.Username);
 
                                     // The profile is opened in a new tab so the results list stays
                                     // loaded in the original tab for the next anchor.
@@ -591,19 +587,19 @@ namespace Live_Prospector.Control
                                         // If any element here is missing, the remaining fields
                                         // stay as they were, and an empty Email means the contact
                                         // is not saved.
-                                        CLinkedin.Linkedin = driver.FindElement(By.XPath("//div[@class='social-links__wrap']//a[contains(@href, 'linkedin')]")).GetAttribute("href");
-                                        CLinkedin.Information = driver.FindElement(By.XPath("//div[@class='tabs-content__section']")).Text + Environment.NewLine + driver.FindElement(By.XPath("//div[@class='tabs-content__section sorted-fields']")).Text;
+                                        contact.Linkedin = driver.FindElement(By.XPath("//div[@class='social-links__wrap']//a[contains(@href, 'linkedin')]")).GetAttribute("href");
+                                        contact.Information = driver.FindElement(By.XPath("//div[@class='tabs-content__section']")).Text + Environment.NewLine + driver.FindElement(By.XPath("//div[@class='tabs-content__section sorted-fields']")).Text;
                                         // Email and phone are extracted from the raw text before
                                         // the clean-up below.
-                                        CLinkedin.Email = fc.SearchEmail(CLinkedin.Information);
-                                        CLinkedin.Phone = fc.SearchPhone(CLinkedin.Information);
+                                        contact.Email = fc.SearchEmail(contact.Information);
+                                        contact.Phone = fc.SearchPhone(contact.Information);
                                         // Joins each label ending in a colon with its value on one
                                         // line and drops the View less link text.
-                                        CLinkedin.Information = CLinkedin.Information.Replace(":" + Environment.NewLine, ": ").Replace("View less", "");
+                                        contact.Information = contact.Information.Replace(":" + Environment.NewLine, ": ").Replace("View less", "");
                                         // Takes the text after the first colon, so "Job position:
                                         // Sales Manager" yields " Sales Manager" with its leading
                                         // space.
-                                        CLinkedin.Title = driver.FindElement(By.XPath("//div[contains(text(), 'Job position:')]//..")).Text.Split(':')[1];
+                                        contact.Title = driver.FindElement(By.XPath("//div[contains(text(), 'Job position:')]//..")).Text.Split(':')[1];
                                     }
                                     catch (Exception ex)
                                     {
@@ -616,7 +612,7 @@ namespace Live_Prospector.Control
                                     fc.FormText("");
 
                                     //* Save
-                                    if (CLinkedin.Email != "")
+                                    if (contact.Email != "")
                                     {
                                         // The grid row is added on its own thread while the CSV
                                         // append runs here. Together they make the contact visible
@@ -624,16 +620,16 @@ namespace Live_Prospector.Control
                                         // as known.
                                         Thread saveThread = new Thread(() =>
                                         {
-                                            AddCompany(CLinkedin);
+                                            AddCompany(contact);
                                         });
                                         saveThread.Start();
 
-                                        csv.AppendCsv<CCsv.CCompanyList>(CLinkedin, LINKEDCOMPANYPATH);
-                                        n++;
+                                        csv.AppendCsv<CCsv.CCompanyList>(contact, LINKEDCOMPANYPATH);
+                                        savedCount++;
                                     }
 
                                     // Returning also skips the remaining pages for this company.
-                                    if (n >= ADD)
+                                    if (savedCount >= contactLimit)
                                     {
                                         return;
                                     }
@@ -771,14 +767,14 @@ namespace Live_Prospector.Control
                 csv.AppendCsv<CCsv.CCompanyList>(cList, LINKEDCOMPANYPATH);
 
                 // Rows are added on a background thread, with AddCompany marshalling each insert.
-                Thread searchThread = new Thread(() =>
+                Thread loadThread = new Thread(() =>
                 {
                     foreach (CCsv.CCompanyList item in cList)
                     {
                         AddCompany(item);
                     }
                 });
-                searchThread.Start();
+                loadThread.Start();
             }
         }
 
@@ -826,14 +822,11 @@ namespace Live_Prospector.Control
         /// </summary>
         private void btn_attend_Select_Click(object sender, EventArgs e)
         {
-            int start = 10000;
-            int end = 100000;
-
             Dialog.FrmSelect select = new Dialog.FrmSelect();
             select.ShowDialog();
 
-            start = int.Parse(select.getStartPoint()) - 1;
-            end = int.Parse(select.getEndPoint()) - 1;
+            int start = int.Parse(select.getStartPoint()) - 1;
+            int end = int.Parse(select.getEndPoint()) - 1;
 
             // Rejects a start past the last row or an end before the start. An end past the last
             // row is allowed; the per-row try swallows the out-of-range indexes.
@@ -907,34 +900,34 @@ namespace Live_Prospector.Control
 
                 Thread.Sleep(1000);
 
-                int i = 0;
-                for (int b = 0; b < dgv_company.Rows.Count; b++)
+                int sentCount = 0;
+                for (int row = 0; row < dgv_company.Rows.Count; row++)
                 {
                     try
                     {
                         // The row is read before its checkbox is tested, so a row with a null cell
                         // is skipped by the catch even when it is checked.
-                        var cLinkedin = GetCompany(b);
+                        var contact = GetCompany(row);
 
-                        if (Convert.ToBoolean(dgv_company.Rows[b].Cells[0].Value))
+                        if (Convert.ToBoolean(dgv_company.Rows[row].Cells[0].Value))
                         {
-                            dgv_company.Rows[b].Selected = true;
-                            inviteDriver.Navigate().GoToUrl(cLinkedin.Linkedin);
+                            dgv_company.Rows[row].Selected = true;
+                            inviteDriver.Navigate().GoToUrl(contact.Linkedin);
                             Thread.Sleep(1000);
 
-                            // Integer division makes i / 2 zero only for i = 0 and 1, so the first
-                            // two invites carry the name and the tb_invite note, and later ones
-                            // are sent with blank text and false.
-                            if (i / 2 == 0)
+                            // Integer division makes sentCount / 2 zero only for sentCount = 0
+                            // and 1, so the first two invites carry the name and the tb_invite
+                            // note, and later ones are sent with blank text and false.
+                            if (sentCount / 2 == 0)
                             {
-                                wb.PeopleConnect(inviteDriver, cLinkedin.Username, tb_invite.Text, true);
+                                wb.PeopleConnect(inviteDriver, contact.Username, tb_invite.Text, true);
                             }
                             else
                             {
                                 wb.PeopleConnect(inviteDriver, "", "", false);
                             }
 
-                            i++;
+                            sentCount++;
                             fc.FormWait(10, 10);
                         }
                     }
@@ -988,12 +981,11 @@ namespace Live_Prospector.Control
         private void c_invite_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<CCsv.Inbox> objects = new CCsv().ReadCsv<CCsv.Inbox>(MESSAGEPATH);
-            CCsv.Inbox cEmail = new CCsv.Inbox();
-            foreach (CCsv.Inbox linkedin in objects)
+            foreach (CCsv.Inbox template in objects)
             {
-                if (linkedin.Subject == c_invite.Text && linkedin.Social == "invite")
+                if (template.Subject == c_invite.Text && template.Social == "invite")
                 {
-                    tb_invite.Text = linkedin.Message;
+                    tb_invite.Text = template.Message;
                     break;
                 }
             }
@@ -1050,17 +1042,17 @@ namespace Live_Prospector.Control
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     string FilePath = Path.GetFullPath(sfd.FileName);
-                    string Text = "";
+                    string emails = "";
 
                     for (int i = 0; i < dgv_company.Rows.Count; i++)
                     {
                         if (Convert.ToBoolean(dgv_company.Rows[i].Cells[0].Value))
                         {
-                            Text += GetCompany(i).Email + Environment.NewLine;
+                            emails += GetCompany(i).Email + Environment.NewLine;
                         }
                     }
 
-                    File.WriteAllText(FilePath, Text);
+                    File.WriteAllText(FilePath, emails);
                 }
             }
             catch (Exception ex)
@@ -1118,19 +1110,19 @@ namespace Live_Prospector.Control
             // and its body loaded into tb_message. A failed send skips only that row.
             try
             {
-                for (int b = 0; b < dgv_company.Rows.Count; b++)
+                for (int row = 0; row < dgv_company.Rows.Count; row++)
                 {
                     try
                     {
-                        var cLinkedin = GetCompany(b);
+                        var contact = GetCompany(row);
 
-                        if (Convert.ToBoolean(dgv_company.Rows[b].Cells[0].Value) && cLinkedin.Email != "")
+                        if (Convert.ToBoolean(dgv_company.Rows[row].Cells[0].Value) && contact.Email != "")
                         {
-                            dgv_company.Rows[b].Selected = true;
+                            dgv_company.Rows[row].Selected = true;
 
                             // The contact's name is passed along with the address, subject and
                             // body.
-                            account.SendEmail(smtp, cLinkedin.Email, c_message.Text, tb_message.Text, cLinkedin.Username, "", false);
+                            account.SendEmail(smtp, contact.Email, c_message.Text, tb_message.Text, contact.Username, "", false);
                         }
                     }
                     catch (Exception ex)
@@ -1179,12 +1171,11 @@ namespace Live_Prospector.Control
         private void c_message_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<CCsv.Inbox> objects = new CCsv().ReadCsv<CCsv.Inbox>(MESSAGEPATH);
-            CCsv.Inbox cEmail = new CCsv.Inbox();
-            foreach (CCsv.Inbox linkedin in objects)
+            foreach (CCsv.Inbox template in objects)
             {
-                if (linkedin.Subject == c_message.Text && linkedin.Social == "message")
+                if (template.Subject == c_message.Text && template.Social == "message")
                 {
-                    tb_message.Text = linkedin.Message;
+                    tb_message.Text = template.Message;
                     break;
                 }
             }
