@@ -207,7 +207,6 @@ namespace Live_Prospector.Control
       Image img;
       try
       {
-        img = null;
         // Builds a 50x50 thumbnail from the stored image value for the Image column. The raw value
         // goes into the hidden ImagePath column so that GetCompany(int) can read it back from cell
         // 3.
@@ -407,10 +406,10 @@ namespace Live_Prospector.Control
     {
       try
       {
-        // o counts only contacts that were saved, meaning those with an email. With a limit of 5,
+        // savedCount counts only contacts that were saved, meaning those with an email. With a limit of 5,
         // the method returns right after the fifth saved contact. With a limit of 0, it returns
         // after the first new candidate, whether or not that candidate was saved.
-        int o = 0;
+        int savedCount = 0;
         int iLimit = int.Parse(tb_limit.Text);
         // Moves the Chrome window to screen coordinates 6000,6000 before the finder steps run.
         driver.Manage().Window.Position = new Point(6000, 6000);
@@ -426,8 +425,8 @@ namespace Live_Prospector.Control
           {
             // Each line of tb_filter is typed into the position multiselect followed by a newline,
             // one second apart. An empty filter still yields one empty entry.
-            string[] strings = tb_filter.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-            foreach (var item in strings)
+            string[] filterLines = tb_filter.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+            foreach (var item in filterLines)
             {
               driver.FindElement(By.XPath("//label[@class='multiselect__input-box']//input")).SendKeys(item + Environment.NewLine);
               Thread.Sleep(1000);
@@ -456,12 +455,12 @@ namespace Live_Prospector.Control
                 company.Company = cCompany.Company;
                 company.Website = cCompany.Website;
                 company.Username = item.Text;
-                string id = item.GetAttribute("href");
+                string profileUrl = item.GetAttribute("href");
 
                 if (CheckCompany(company))
                 {
                   fc.FormText(company.Username);
-                  wb.NewTabWithUrl(driver, id);
+                  wb.NewTabWithUrl(driver, profileUrl);
                   Thread.Sleep(5000);
 
                   try
@@ -518,10 +517,10 @@ namespace Live_Prospector.Control
                     Thread thread = new Thread(new ThreadStart(delegate { AddCompany(company); }));
                     thread.Start();
                     csv.AppendCsv(company, LINKEDCOMPANYPATH);
-                    o++;
+                    savedCount++;
                   }
 
-                  if (o >= iLimit)
+                  if (savedCount >= iLimit)
                   { return;  }
                 }
               }
@@ -919,7 +918,7 @@ namespace Live_Prospector.Control
             var item = GetCompany(i);
             // emailStats is checked on every row. Once Email_Stop clears it, the remaining rows
             // are passed over.
-            if (Convert.ToBoolean(dgv_profile.Rows[i].Cells[0].Value) && item.Email != "" && emailStats == true)
+            if (Convert.ToBoolean(dgv_profile.Rows[i].Cells[0].Value) && item.Email != "" && emailStats)
             {
               account.SendEmail(smtp, item.Email, c_message.Text, tb_message.Text, item.Username, "", false);
             }
@@ -1036,14 +1035,11 @@ namespace Live_Prospector.Control
     {
       // The dialog takes 1-based row numbers, and subtracting 1 gives grid indices. For example, 3
       // to 5 ticks indices 2, 3 and 4.
-      int iStart = 10000;
-      int iEnd = 100000;
-
       FrmSelect select = new FrmSelect();
       select.ShowDialog();
 
-      iStart = int.Parse(select.getStartPoint()) - 1;
-      iEnd = int.Parse(select.getEndPoint()) - 1;
+      int iStart = int.Parse(select.getStartPoint()) - 1;
+      int iEnd = int.Parse(select.getEndPoint()) - 1;
 
       // Rejects a start past the last row, such as 5 in a four-row grid where 3 < 4, and rejects
       // an end before the start. An end beyond the grid is allowed, because the extra indices fail
@@ -1079,14 +1075,11 @@ namespace Live_Prospector.Control
 
     private void toolStripMenuItem2_Click(object sender, EventArgs e)
     {
-      int iStart = 10000;
-      int iEnd = 100000;
-
       FrmSelect select = new FrmSelect();
       select.ShowDialog();
 
-      iStart = int.Parse(select.getStartPoint()) - 1;
-      iEnd = int.Parse(select.getEndPoint()) - 1;
+      int iStart = int.Parse(select.getStartPoint()) - 1;
+      int iEnd = int.Parse(select.getEndPoint()) - 1;
 
       // Same range check as toolStripMenuItem1_Click, applied to dgv_profile. Cell 4, the Name
       // column, is the one highlighted.
