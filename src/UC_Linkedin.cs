@@ -182,7 +182,6 @@ namespace Live_Prospector.Control
             Image img;
             try
             {
-                img = null;
                 img = new CFormControl().ChangeImageSize(cLinkedin.Image, 50, 50);
 
                 List<string> emails = cLinkedin.Email.Split(new[] { Environment.NewLine }, StringSplitOptions.None).ToList();
@@ -494,13 +493,10 @@ namespace Live_Prospector.Control
 
         private void btn_Select_Click(object sender, EventArgs e)
         {
-            int startPoint = 10000;
-            int endPoint = 100000;
-
             FrmSelect selectForm = new FrmSelect();
             selectForm.ShowDialog();
-            startPoint = int.Parse(selectForm.getStartPoint()) - 1;
-            endPoint = int.Parse(selectForm.getEndPoint()) - 1;
+            int startPoint = int.Parse(selectForm.getStartPoint()) - 1;
+            int endPoint = int.Parse(selectForm.getEndPoint()) - 1;
 
             if (dgv_linkedin.Rows.Count - 1 < startPoint || endPoint < startPoint)
             {
@@ -821,7 +817,7 @@ namespace Live_Prospector.Control
         {
             try
             {
-                int COUNT = 0;
+                int savedCount = 0;
                 int AttLimit = int.Parse(tb_collect_limit.Text);
 
                 for (int page = 0; page < 100; page++)
@@ -882,10 +878,10 @@ namespace Live_Prospector.Control
                             thrSearch.Start();
 
                             new CCsv().AppendCsv(attendess, LINKEDINATTENDPATH);
-                            COUNT = COUNT + 1;
+                            savedCount = savedCount + 1;
                         }
 
-                        if (COUNT >= AttLimit)
+                        if (savedCount >= AttLimit)
                         {
                             return;
                         }
@@ -908,8 +904,6 @@ namespace Live_Prospector.Control
             catch (Exception)
             {
             }
-
-            return;
         }
 
         void Search_Start()
@@ -923,9 +917,9 @@ namespace Live_Prospector.Control
                 searchDriver.Navigate().GoToUrl("https://www.linkedin.com/search/results/events/?keywords=" + tb_keyword.Text);
                 fc.FormWait(10, 10);
 
-                int COUNT = 0;
-                int AttmaxLimit = int.Parse(tb_min.Text);
-                int AttminLimit = int.Parse(tb_max.Text);
+                int addedCount = 0;
+                int minAttendees = int.Parse(tb_min.Text);
+                int maxAttendees = int.Parse(tb_max.Text);
                 int EvLimit = int.Parse(tb_limit.Text);
 
                 for (int page = 0; page < 100; page++)
@@ -959,11 +953,11 @@ namespace Live_Prospector.Control
                             {
                             }
 
-                            int spkr = int.Parse(item.Speakers.Split(' ')[0].Replace(",", ""));
+                            int attendeeCount = int.Parse(item.Speakers.Split(' ')[0].Replace(",", ""));
 
-                            if (CheckLinkedin(item) && (spkr >= AttmaxLimit) && (spkr <= AttminLimit))
+                            if (CheckLinkedin(item) && (attendeeCount >= minAttendees) && (attendeeCount <= maxAttendees))
                             {
-                                COUNT = COUNT + 1;
+                                addedCount = addedCount + 1;
 
                                 Thread thrSearch = new Thread(() =>
                                 {
@@ -978,7 +972,7 @@ namespace Live_Prospector.Control
                         {
                         }
 
-                        if (COUNT >= EvLimit)
+                        if (addedCount >= EvLimit)
                         {
                             Search_Stop();
                         }
@@ -1056,13 +1050,13 @@ namespace Live_Prospector.Control
                     return;
                 }
 
-                SaveFileDialog ss = new SaveFileDialog();
+                SaveFileDialog save = new SaveFileDialog();
                 string date = DateTime.Now.ToString("yyyy-MM-dd");
-                ss.FileName = date + "- event attendees (Live Prospector).csv";
-                ss.Filter = "csv files|*.csv";
-                if (ss.ShowDialog() == DialogResult.OK)
+                save.FileName = date + "- event attendees (Live Prospector).csv";
+                save.Filter = "csv files|*.csv";
+                if (save.ShowDialog() == DialogResult.OK)
                 {
-                    string path = Path.GetFullPath(ss.FileName);
+                    string path = Path.GetFullPath(save.FileName);
                     List<CCsv.CPremiumUser> dest = new List<CCsv.CPremiumUser>();
                     for (int i = 0; i < dgv_attendees.Rows.Count; i++)
                     {
@@ -1153,13 +1147,10 @@ namespace Live_Prospector.Control
 
         private void btn_attend_Select_Click(object sender, EventArgs e)
         {
-            int startPoint = 10000;
-            int endPoint = 100000;
-
             FrmSelect selectForm = new FrmSelect();
             selectForm.ShowDialog();
-            startPoint = int.Parse(selectForm.getStartPoint()) - 1;
-            endPoint = int.Parse(selectForm.getEndPoint()) - 1;
+            int startPoint = int.Parse(selectForm.getStartPoint()) - 1;
+            int endPoint = int.Parse(selectForm.getEndPoint()) - 1;
 
             if (dgv_attendees.Rows.Count - 1 < startPoint || endPoint < startPoint)
             {
@@ -1206,13 +1197,13 @@ namespace Live_Prospector.Control
                     return;
                 }
 
-                SaveFileDialog ss = new SaveFileDialog();
+                SaveFileDialog save = new SaveFileDialog();
                 string date = DateTime.Now.ToString("yyyy-MM-dd");
-                ss.FileName = date + "- email (Live Prospector).txt";
-                ss.Filter = "txt files|*.txt";
-                if (ss.ShowDialog() == DialogResult.OK)
+                save.FileName = date + "- email (Live Prospector).txt";
+                save.Filter = "txt files|*.txt";
+                if (save.ShowDialog() == DialogResult.OK)
                 {
-                    string path = Path.GetFullPath(ss.FileName);
+                    string path = Path.GetFullPath(save.FileName);
                     string email = "";
                     for (int i = 0; i < dgv_attendees.Rows.Count; i++)
                     {
@@ -1245,13 +1236,13 @@ namespace Live_Prospector.Control
                     return;
                 }
 
-                SaveFileDialog ss = new SaveFileDialog();
+                SaveFileDialog save = new SaveFileDialog();
                 string date = DateTime.Now.ToString("yyyy-MM-dd");
-                ss.FileName = date + "- linkedin event (Live Prospector).csv";
-                ss.Filter = "csv files|*.csv";
-                if (ss.ShowDialog() == DialogResult.OK)
+                save.FileName = date + "- linkedin event (Live Prospector).csv";
+                save.Filter = "csv files|*.csv";
+                if (save.ShowDialog() == DialogResult.OK)
                 {
-                    string path = Path.GetFullPath(ss.FileName);
+                    string path = Path.GetFullPath(save.FileName);
                     List<CCsv.CLinkedinEvent> dest = new List<CCsv.CLinkedinEvent>();
                     for (int i = 0; i < dgv_linkedin.Rows.Count; i++)
                     {
