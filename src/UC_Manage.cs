@@ -293,10 +293,10 @@ namespace Live_Prospector.Control
                 int cnt_limit = int.Parse(tb_limit.Text);
                 int cnt = 0;
                 int x = 0;
-                // checkX remembers how many cards are loaded, so the code can tell whether
+                // loadedCount remembers how many cards are loaded, so the code can tell whether
                 // scrolling brought more.
                 ReadOnlyCollection<IWebElement> el = SearchDriver.FindElements(By.XPath("//div[@class='mn-connection-card__details']//a"));
-                int checkX = el.Count;
+                int loadedCount = el.Count;
                 // The loop has no bound of its own. Reading el[x] past the end throws, and that
                 // exception is the signal to scroll for more cards.
                 while (true)
@@ -366,7 +366,7 @@ namespace Live_Prospector.Control
                         // here. The page scrolls down, then the card count is polled up to five
                         // times.
                         wb.PageDown(SearchDriver);
-                        bool isLimit = false;
+                        bool moreLoaded = false;
                         // Five polls with FormWait(10, 10) each. If the count never changes, the
                         // list is taken as exhausted and the outer loop breaks.
                         for (int y = 0; y < 5; y++)
@@ -376,17 +376,17 @@ namespace Live_Prospector.Control
                             el = SearchDriver.FindElements(By.XPath("//div[@class='mn-connection-card__details']//a"));
                             // Any change in count counts as new content. x keeps its value, so the
                             // walk resumes at the first unseen card.
-                            if (el.Count != checkX)
+                            if (el.Count != loadedCount)
                             {
-                                isLimit = true;
+                                moreLoaded = true;
                                 break;
                             }
                         }
-                        if (!isLimit)
+                        if (!moreLoaded)
                         {
                             break;
                         }
-                        checkX = el.Count;
+                        loadedCount = el.Count;
                     }
                 }
             }
@@ -450,7 +450,7 @@ namespace Live_Prospector.Control
                     // tb_limit is hidden in this mode, but its current value still caps how many
                     // profiles are handled.
                     int cnt_limit = int.Parse(tb_limit.Text);
-                    int x = 0;
+                    int cnt = 0;
                     for (int y = start; y <= end; y++)
                     {
                         // Progress shows the zero-based index, so the first name of the default
@@ -478,8 +478,8 @@ namespace Live_Prospector.Control
                                 // Five-second pause between profiles, on top of the wait inside
                                 // GetConnection.
                                 Thread.Sleep(5000);
-                                x++;
-                                if (x >= cnt_limit)
+                                cnt++;
+                                if (cnt >= cnt_limit)
                                 {
                                     break;
                                 }
@@ -637,11 +637,11 @@ namespace Live_Prospector.Control
 
                 // AddLinkedin runs on its own thread and reaches the grid through Invoke, so the
                 // search thread does not wait for the UI.
-                Thread x = new Thread(delegate ()
+                Thread addRowThread = new Thread(delegate ()
                 {
                     AddLinkedin(cLinkedinCleanUser);
                 });
-                x.Start();
+                addRowThread.Start();
                 // Appending to CleanPath is what makes CheckLinkedin skip this person later,
                 // including later in the same run.
                 CCsv csv = new CCsv();
@@ -824,7 +824,7 @@ namespace Live_Prospector.Control
                 email = email + Environment.NewLine + dgv_linkedin.Rows[i].Cells[7].Value.ToString();
             }
 
-            CLinkedinCleanUser cLinkedinCleanUser = new CLinkedinCleanUser()
+            return new CLinkedinCleanUser()
             {
                 Image = dgv_linkedin.Rows[i].Cells[3].Value.ToString(),
                 Username = dgv_linkedin.Rows[i].Cells[4].Value.ToString(),
@@ -833,7 +833,6 @@ namespace Live_Prospector.Control
                 Linkedin = dgv_linkedin.Rows[i].Cells[8].Value.ToString(),
                 Account = dgv_linkedin.Rows[i].Cells[9].Value.ToString(),
             };
-            return cLinkedinCleanUser;
         }
 
         /// <summary>
@@ -854,25 +853,24 @@ namespace Live_Prospector.Control
             string date = DateTime.Now.ToString("yyyy-MM-dd");
             sfd.FileName = date + "- linkedin (Live Prospector).csv";
             sfd.Filter = "csv files|*.csv";
-            string fileName = "";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                fileName = Path.GetFullPath(sfd.FileName);
-                List<CLinkedinCleanUser> cLinkedinCleanUser = new List<CLinkedinCleanUser>();
+                string fileName = Path.GetFullPath(sfd.FileName);
+                List<CLinkedinCleanUser> selected = new List<CLinkedinCleanUser>();
                 for (int i = 0; i < dgv_linkedin.Rows.Count; i++)
                 {
                     // A check cell that was never toggled holds null, and Convert.ToBoolean(null)
                     // is false, so such rows are left out.
-                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value) == true)
+                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value))
                     {
-                        cLinkedinCleanUser.Add(GetLinkedin(i));
+                        selected.Add(GetLinkedin(i));
                     }
                 }
 
 
 
                 CCsv csv = new CCsv();
-                csv.SaveCsv<CLinkedinCleanUser>(cLinkedinCleanUser, fileName);
+                csv.SaveCsv<CLinkedinCleanUser>(selected, fileName);
             }
         }
 
@@ -892,7 +890,7 @@ namespace Live_Prospector.Control
                 List<CLinkedinCleanUser> lstCSV = new CCsv().ReadCsv<CLinkedinCleanUser>(CleanPath);
                 for (int i = 0; i < dgv_linkedin.Rows.Count; i++)
                 {
-                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value) == true)
+                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value))
                     {
                         string name = dgv_linkedin.Rows[i].Cells[4].Value.ToString();
                         // Exact name match here, unlike the two-way substring match in
@@ -930,7 +928,6 @@ namespace Live_Prospector.Control
         {
             CCsv Csv = new CCsv();
             var messages = Csv.ReadCsv<Live_Prospector.Classes.CCsv.Inbox>(MESSAGEPATH);
-            var message = new Inbox();
             foreach (var item in messages)
             {
                 if (item.Subject == comboBox_Message.Text && item.Social == "message")
@@ -1019,7 +1016,7 @@ namespace Live_Prospector.Control
 
                 for (int i = 0; i < dgv_linkedin.Rows.Count; i++)
                 {
-                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value) == true)
+                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value))
                     {
                         try
                         {
@@ -1223,11 +1220,11 @@ namespace Live_Prospector.Control
                 // The read happens before the worker starts, so an exception from a bad file is
                 // raised on the UI thread.
                 var collection = new CCsv().ReadCsv<Contact>(fileName);
-                Thread progress_Thread = new Thread(delegate ()
+                Thread importThread = new Thread(delegate ()
                 {
                     LoadCSVFile(collection);
                 });
-                progress_Thread.Start();
+                importThread.Start();
             }
         }
 
@@ -1277,14 +1274,11 @@ namespace Live_Prospector.Control
         /// </summary>
         private void btn_Select_Click(object sender, EventArgs e)
         {
-            int start = 100000;
-            int end = 10000;
-
             FrmSelect frm = new FrmSelect();
             frm.ShowDialog();
             // int.Parse throws on non-numeric input, and these lines sit outside the try.
-            start = int.Parse(frm.getStartPoint()) - 1;
-            end = int.Parse(frm.getEndPoint()) - 1;
+            int start = int.Parse(frm.getStartPoint()) - 1;
+            int end = int.Parse(frm.getEndPoint()) - 1;
 
             // Rejects a start past the last row or an end before the start. An entered start of 0
             // becomes -1 and passes this test, but the scroll below then throws into the catch and
@@ -1333,8 +1327,7 @@ namespace Live_Prospector.Control
         private void btn_withdraw_Click(object sender, EventArgs e)
         {
             btn_withdraw.Enabled = false;
-            SearchThread = new ThreadStart(Withdraw_Start);
-            WithdrawThread_Thread = new Thread(SearchThread);
+            WithdrawThread_Thread = new Thread(Withdraw_Start);
             WithdrawThread_Thread.Start();
         }
         /// <summary>
@@ -1437,8 +1430,7 @@ namespace Live_Prospector.Control
                     // Next is clicked after each page scan. When it is missing, the exception
                     // reaches the outer catch and Withdraw_Stop cleans up.
                     WithdrawDriver.FindElement(By.XPath("//button[@aria-label='Next']")).Click();
-                    CFormControl FormControl123 = new CFormControl();
-                    FormControl123.FormWait(10, 10);
+                    new CFormControl().FormWait(10, 10);
                 }
             }
             catch (Exception ex)
@@ -1466,14 +1458,13 @@ namespace Live_Prospector.Control
             string date = DateTime.Now.ToString("yyyy-MM-dd");
             sfd.FileName = date + "- email (Live Prospector).txt";
             sfd.Filter = "txt files|*.txt";
-            string fileName = "";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                fileName = Path.GetFullPath(sfd.FileName);
+                string fileName = Path.GetFullPath(sfd.FileName);
                 string email = "";
                 for (int i = 0; i < dgv_linkedin.Rows.Count; i++)
                 {
-                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value) == true)
+                    if (Convert.ToBoolean(dgv_linkedin.Rows[i].Cells[0].Value))
                     {
                         email = email + GetLinkedin(i).Email + Environment.NewLine;
                     }
