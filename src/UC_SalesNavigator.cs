@@ -87,8 +87,7 @@ namespace Live_Prospector.Control
         ThreadStart msgThread;
         Thread msgThread_Thread;
         /// <summary>
-        /// Driver for the three messaging loops. Message_Start declares a local string with the
-        /// same name, which is why that method reaches the driver as this.message.
+        /// Driver for the three messaging loops.
         /// </summary>
         IWebDriver message;
         Classes.CFormControl fc = new Classes.CFormControl();
@@ -203,12 +202,12 @@ namespace Live_Prospector.Control
                     // Splitting on "\n" alone means a file with CRLF endings leaves a trailing
                     // "\r" on each name, which later goes into SendKeys, and a final newline adds
                     // an empty row.
-                    string[] vs = reader.ReadToEnd().Split(new string[] { "\n" }, StringSplitOptions.None);
+                    string[] lines = reader.ReadToEnd().Split(new string[] { "\n" }, StringSplitOptions.None);
 
-                    foreach (string v in vs)
+                    foreach (string line in lines)
                     {
-                        dataGridView_Industry.Rows.Add(false, v);
-                    };
+                        dataGridView_Industry.Rows.Add(false, line);
+                    }
 
                 }
             }
@@ -326,7 +325,6 @@ namespace Live_Prospector.Control
         private void comboBox_Message_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<Classes.CCsv.Inbox> autos = new Classes.CCsv().ReadCsv<Classes.CCsv.Inbox>(MESSAGEPATH);
-            Classes.CCsv.Inbox item = new Classes.CCsv.Inbox();
             foreach (Classes.CCsv.Inbox inbox in autos)
             {
                 if (inbox.Subject == c_message.Text && inbox.Social == "invite" && cb_type.Text == "Invite")
@@ -412,7 +410,7 @@ namespace Live_Prospector.Control
         private void btn_Search_Start_Click(object sender, EventArgs e)
         {
             fc.EventClick(btn_Event);
-            if (textBox_Limit.Text != "" && !int.TryParse(textBox_Limit.Text, out int limit))
+            if (textBox_Limit.Text != "" && !int.TryParse(textBox_Limit.Text, out _))
             {
                 MessageBox.Show("The number you’ve entered is incorrect."); return;
             }
@@ -465,7 +463,7 @@ namespace Live_Prospector.Control
                     // The window is moved and CSnov.LoginSnov runs on its own thread, so the
                     // second browser logs in while the main session logs in below.
                     hideBrowser.Manage().Window.Position = new Point(6000, 6000);
-                    Thread thread = new Thread(() => { new CSnov().LoginSnov(hideBrowser);; });
+                    Thread thread = new Thread(() => { new CSnov().LoginSnov(hideBrowser); });
                     thread.Start();
                 }
                 Thread.Sleep(1000);
@@ -849,8 +847,8 @@ namespace Live_Prospector.Control
         }
 
         /// <summary>
-        /// Each checked relationship box clicks the matching option. CheckState is compared as
-        /// text, so an Indeterminate box counts as unchecked. The designer starts 1st, 2nd, 3rd and
+        /// Each checked relationship box clicks the matching option. Only CheckState.Checked
+        /// counts, so an Indeterminate box counts as unchecked. The designer starts 1st, 2nd, 3rd and
         /// Group members checked.
         /// </summary>
         void inputrelationship()
@@ -863,7 +861,7 @@ namespace Live_Prospector.Control
                     Thread.Sleep(2000);
                 }
                 catch (Exception) { }
-                if (checkBox_2nd.CheckState.ToString() == "Checked")
+                if (checkBox_2nd.CheckState == CheckState.Checked)
                 {
                     try
                     {
@@ -873,7 +871,7 @@ namespace Live_Prospector.Control
                     catch (Exception) { }
                 }
 
-                if (checkBox_3rd.CheckState.ToString() == "Checked")
+                if (checkBox_3rd.CheckState == CheckState.Checked)
                 {
                     try
                     {
@@ -883,7 +881,7 @@ namespace Live_Prospector.Control
                     catch (Exception) { }
                 }
 
-                if (checkBox_1st.CheckState.ToString() == "Checked")
+                if (checkBox_1st.CheckState == CheckState.Checked)
                 {
                     try
                     {
@@ -893,7 +891,7 @@ namespace Live_Prospector.Control
                     catch (Exception) { }
                 }
 
-                if (checkBox_Group.CheckState.ToString() == "Checked")
+                if (checkBox_Group.CheckState == CheckState.Checked)
                 {
                     try
                     {
@@ -991,8 +989,8 @@ namespace Live_Prospector.Control
                 try
                 {
                     Thread.Sleep(1000);
-                    IWebElement wbe = driver.FindElement(By.Id("search-results-container"));
-                    wb.Scrolldown(driver, wbe, 5000);
+                    IWebElement resultsContainer = driver.FindElement(By.Id("search-results-container"));
+                    wb.Scrolldown(driver, resultsContainer, 5000);
 
                     // Reads up to 25 result blocks per page by position.
                     for (int j = 1; j <= 25; j++)
@@ -1001,23 +999,23 @@ namespace Live_Prospector.Control
                         {
                             // The parenthesised XPath selects the j-th matching div in document
                             // order across the whole page, not the j-th child of one parent.
-                            string xpath1 = "(//div[@class='flex flex-column'])[" + j + "]";
-                            IWebElement lap = null;
+                            string blockXPath = "(//div[@class='flex flex-column'])[" + j + "]";
+                            IWebElement nameLink = null;
 
                             try
                             {
-                                // lap stays null when a block has no lead-name link. The next line
+                                // nameLink stays null when a block has no lead-name link. The next line
                                 // then throws, and the per-block catch below prints the message
                                 // and moves on to the next block.
-                                lap = driver.FindElement(By.XPath(xpath1 + "//a[@data-control-name='view_lead_panel_via_search_lead_name']"));
+                                nameLink = driver.FindElement(By.XPath(blockXPath + "//a[@data-control-name='view_lead_panel_via_search_lead_name']"));
                             }
                             catch (Exception) { }
                             CCsv.SalesNavigator item = NewSalesNavigator();
-                            item.Name = lap.Text;
-                            item.URL = lap.GetAttribute("href");
+                            item.Name = nameLink.Text;
+                            item.URL = nameLink.GetAttribute("href");
                             try
                             {
-                                item.Location = driver.FindElement(By.XPath(xpath1 + "//div[@class='artdeco-entity-lockup__caption ember-view']")).Text;
+                                item.Location = driver.FindElement(By.XPath(blockXPath + "//div[@class='artdeco-entity-lockup__caption ember-view']")).Text;
                             }
                             catch (Exception ex) { }
 
@@ -1027,30 +1025,30 @@ namespace Live_Prospector.Control
                             item.Conn = "3rd";
                             try
                             {
-                                item.Conn = driver.FindElement(By.XPath(xpath1 + "//span[@class='artdeco-entity-lockup__degree']")).Text.Split(' ')[1];
+                                item.Conn = driver.FindElement(By.XPath(blockXPath + "//span[@class='artdeco-entity-lockup__degree']")).Text.Split(' ')[1];
                             }
                             catch (Exception ex) { }
-                            // name holds the whole block text. It feeds the title split below and
+                            // blockText holds the whole block text. It feeds the title split below and
                             // the email search.
-                            string name = driver.FindElement(By.XPath(xpath1)).Text;
+                            string blockText = driver.FindElement(By.XPath(blockXPath)).Text;
                             try
                             {
                                 // The premium icon's presence is recorded in GroupName, which the
                                 // grid shows under the "Premium" header; FindElement throws when
                                 // the icon is absent, leaving GroupName empty.
-                                driver.FindElement(By.XPath(xpath1 + "//li-icon[@type='linkedin-premium-gold-icon']")); item.GroupName = "Premium";
+                                driver.FindElement(By.XPath(blockXPath + "//li-icon[@type='linkedin-premium-gold-icon']")); item.GroupName = "Premium";
                             }
                             catch (Exception) { }
                             // The title is every line after the first three of the block text. For
                             // example, a block with lines Name, degree, location, role, company
                             // gives Title "role\r\ncompany".
-                            var result = name.Split(new string[] { Environment.NewLine }, StringSplitOptions.None).Skip(3).ToArray();
+                            var result = blockText.Split(new string[] { Environment.NewLine }, StringSplitOptions.None).Skip(3).ToArray();
                             item.Title = string.Join(Environment.NewLine, result);
 
 
                             try
                             {
-                                item.Email = fc.SearchEmail(name);
+                                item.Email = fc.SearchEmail(blockText);
                             }
                             catch (Exception ex) { }
 
@@ -1073,14 +1071,14 @@ namespace Live_Prospector.Control
                                     try
                                     {
                                         fc.FormText("Finding Email...");
-                                        string wh = driver.FindElement(By.XPath(xpath1 + "//a[@data-anonymize='company-name']")).GetAttribute("href");
-                                        wb.NewTab1(driver, wh);
+                                        string companyLink = driver.FindElement(By.XPath(blockXPath + "//a[@data-anonymize='company-name']")).GetAttribute("href");
+                                        wb.NewTab1(driver, companyLink);
                                         try
                                         {
                                             Thread.Sleep(3000);
-                                            wh = driver.FindElement(By.XPath("//a[@data-control-name='visit_company_website']")).GetAttribute("href");
+                                            companyLink = driver.FindElement(By.XPath("//a[@data-control-name='visit_company_website']")).GetAttribute("href");
 
-                                            item.Email = GetEmailWithSnov(hideBrowser, wh, item.Name);
+                                            item.Email = GetEmailWithSnov(hideBrowser, companyLink, item.Name);
                                         }
                                         catch (Exception) { }
                                         wb.CloseLastTab(driver);
@@ -1112,7 +1110,7 @@ namespace Live_Prospector.Control
                                         item.Email = item.Email == "" ? aero.Email : item.Email + Environment.NewLine + aero.Email;
                                         item.Phone = aero.Phone;
                                     }
-                                    catch (Exception ex3) { }
+                                    catch (Exception) { }
 
                                     fc.FormText("");
                                     fc.FormWait(15, 15);
@@ -1221,12 +1219,12 @@ namespace Live_Prospector.Control
                             driver.FindElement(By.XPath("//button[@class='btn-snovio']")).Click(); Thread.Sleep(2000);
                             driver.FindElement(By.XPath("//div[contains(text(), 'SSM List')]")).Click(); Thread.Sleep(10000);
                         }
-                        catch (Exception ex1) { }
+                        catch (Exception) { }
                         try
                         {
                             email = driver.FindElement(By.XPath("//div[@class='email__value']")).Text;
                         }
-                        catch (Exception ex1) { }
+                        catch (Exception) { }
                         // Returns after the first matching link even when no email value was read,
                         // so later pages are not tried for that lead.
                         return email;
@@ -1235,10 +1233,10 @@ namespace Live_Prospector.Control
                     try
                     {
 
-                        IWebElement nw_next = driver.FindElement(By.XPath("//div[@class='pagination__cell pagination__cell--big']"));
-                        this.wb.ElementHover(driver, nw_next);
+                        IWebElement nextPage = driver.FindElement(By.XPath("//div[@class='pagination__cell pagination__cell--big']"));
+                        this.wb.ElementHover(driver, nextPage);
                         Thread.Sleep(1000);
-                        nw_next.Click();
+                        nextPage.Click();
                         fc.FormWait(10, 10);
                     }
                     catch (Exception) { return email; }
@@ -1282,10 +1280,9 @@ namespace Live_Prospector.Control
                             var sales = GetSalesNavigator(i);
                             if (sales.Email == "")
                             {
-                                string email = "";
                                 navigator.Navigate().GoToUrl(sales.URL);
                                 Thread.Sleep(1000);
-                                email = fc.SearchEmail(navigator.FindElement(By.XPath("//body")).Text);
+                                string email = fc.SearchEmail(navigator.FindElement(By.XPath("//body")).Text);
                                 updateCSV(sales.Name, sales.Invite, email);
                             }
                         }
@@ -1325,7 +1322,7 @@ namespace Live_Prospector.Control
         /// archived row with the same URL, or the name appearing anywhere in the do-not-contact
         /// file. Each check has its own try, so an unreadable file counts as "not found".
         /// </summary>
-        bool checkName(string url, string name, string checkstr)
+        bool checkName(string url, string name, string title)
         {
             try
             {
@@ -1393,8 +1390,7 @@ namespace Live_Prospector.Control
                 Thread.Sleep(2000);
                 driver.FindElement(By.XPath("//button[@class='contact-info-button']")).Click();
                 Thread.Sleep(2000);
-                string m = driver.FindElement(By.XPath("//div[@class='more-info-tray']")).Text;
-                email = fc.SearchEmail(m);
+                email = fc.SearchEmail(driver.FindElement(By.XPath("//div[@class='more-info-tray']")).Text);
             }
             catch (Exception ex) { }
             try
@@ -1549,7 +1545,7 @@ namespace Live_Prospector.Control
                     for (int i = 0; i < dataGridView_Contact.Rows.Count; i++)
                     {
                         var connect = GetSalesNavigator(i);
-                        if (Convert.ToBoolean(connect.Email.Contains("gmail.com")))
+                        if (connect.Email.Contains("gmail.com"))
                         {
                             try
                             {
@@ -1634,7 +1630,7 @@ namespace Live_Prospector.Control
                     if (Convert.ToBoolean(dataGridView_Contact.Rows[i].Cells[0].Value))
                     {
                         var name = dataGridView_Contact.Rows[i].Cells[2].Value.ToString();
-                        list.RemoveAll((CCsv.SalesNavigator x) => x.Name == name && x.Username == sLinkedinUsername);
+                        list.RemoveAll(x => x.Name == name && x.Username == sLinkedinUsername);
                     }
                 }
                 new CCsv().SaveCsv<CCsv.SalesNavigator>(list, navigatorPath);
@@ -1673,11 +1669,11 @@ namespace Live_Prospector.Control
         /// </summary>
         bool checkFemale(string name)
         {
-            string[] vs = File.ReadAllLines("data/female.txt");
-            string txt = name.ToLower().Split(' ')[0];
-            foreach (string v in vs)
+            string[] lines = File.ReadAllLines("data/female.txt");
+            string firstName = name.ToLower().Split(' ')[0];
+            foreach (string line in lines)
             {
-                if (v == txt)
+                if (line == firstName)
                 {
                     return true;
                 }
@@ -1750,13 +1746,13 @@ namespace Live_Prospector.Control
                         {
                             dataGridView_Contact.Rows[i].Selected = true;
                             var name = dataGridView_Contact.Rows[i].Cells[2].Value.ToString();
-                            var u = dataGridView_Contact.Rows[i].Cells[8].Value.ToString();
-                            var message = dataGridView_Contact.Rows[i].Cells[9].Value.ToString();
+                            var url = dataGridView_Contact.Rows[i].Cells[8].Value.ToString();
+                            var rowStatus = dataGridView_Contact.Rows[i].Cells[9].Value.ToString();
                             // Rows already marked "Success" are skipped, so rerunning the loop
                             // does not resend to them.
-                            if (!message.Contains("Success"))
+                            if (!rowStatus.Contains("Success"))
                             {
-                                this.message.Navigate().GoToUrl(u);
+                                this.message.Navigate().GoToUrl(url);
                                 Thread.Sleep(5000);
 
                                 string status = "";
@@ -1781,21 +1777,21 @@ namespace Live_Prospector.Control
                                     // "Success", and a later group message makes it
                                     // "SuccessMessage". setSentNumber and the resend checks rely
                                     // on Contains for this.
-                                    message = message + "Success";
+                                    rowStatus = rowStatus + "Success";
                                 }
 
-                                if (!message.Contains("Success"))
+                                if (!rowStatus.Contains("Success"))
                                 {
                                     // SalesConnect returns the status token in [0] and an email in
                                     // [1]; updateCSV stores [1] as the lead's Email, replacing
                                     // what the CSV held.
-                                    string[] reponse = wb.SalesConnect(this.message, sLinkedinUsername, name, tb_message.Text, u);
-                                    message = message + reponse[0];
-                                    dataGridView_Contact.Rows[i].Cells[9].Value = message;
-                                    updateCSV(name, message, reponse[1]);
+                                    string[] reponse = wb.SalesConnect(this.message, sLinkedinUsername, name, tb_message.Text, url);
+                                    rowStatus = rowStatus + reponse[0];
+                                    dataGridView_Contact.Rows[i].Cells[9].Value = rowStatus;
+                                    updateCSV(name, rowStatus, reponse[1]);
                                     fc.FormWait(90, 90);
                                 }
-                                dataGridView_Contact.Rows[i].Cells[9].Value = message;
+                                dataGridView_Contact.Rows[i].Cells[9].Value = rowStatus;
                             }
                         }
                         catch (Exception) { }
@@ -1855,8 +1851,8 @@ namespace Live_Prospector.Control
                 wb.NewTab1(driver, url);
                 try
                 {
-                    IWebElement aa = driver.FindElement(By.XPath("//span[@class='pv-s-profile-actions__label']"));
-                    if (aa.Text == "Connect" || aa.Text == "Follow" || aa.Text == "Send InMail")
+                    IWebElement actionLabel = driver.FindElement(By.XPath("//span[@class='pv-s-profile-actions__label']"));
+                    if (actionLabel.Text == "Connect" || actionLabel.Text == "Follow" || actionLabel.Text == "Send InMail")
                     {
                         read = false;
                     }
@@ -1882,7 +1878,7 @@ namespace Live_Prospector.Control
             try
             {
                 int i = 0;
-                int m = 0;
+                int messagedCount = 0;
                 for (int j = 0; j < dataGridView_Contact.Rows.Count; j++)
                 {
                     if (dataGridView_Contact.Rows[j].Cells[9].Value.ToString().Contains("Success"))
@@ -1891,10 +1887,10 @@ namespace Live_Prospector.Control
                     }
                     if (dataGridView_Contact.Rows[j].Cells[9].Value.ToString().Contains("Message"))
                     {
-                        m++;
+                        messagedCount++;
                     }
                 }
-                lb_message_send.Text = m.ToString();
+                lb_message_send.Text = messagedCount.ToString();
             }
             catch (Exception ex) { }
         }
@@ -2001,10 +1997,10 @@ namespace Live_Prospector.Control
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 dataGridView_Contact.Rows.Clear();
-                string Path = System.IO.Path.GetFullPath(ofd.FileName);
+                string filePath = System.IO.Path.GetFullPath(ofd.FileName);
                 try
                 {
-                    foreach (var item in new CCsv().ReadCsv<SalesNavigator>(Path).Where(x => x.Name != ""))
+                    foreach (var item in new CCsv().ReadCsv<SalesNavigator>(filePath).Where(x => x.Name != ""))
                     {
                         AddPeople(item);
                         setSentNumber();
@@ -2234,10 +2230,10 @@ namespace Live_Prospector.Control
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 dataGridView_Contact.Rows.Clear();
-                string Path = System.IO.Path.GetFullPath(ofd.FileName);
+                string filePath = System.IO.Path.GetFullPath(ofd.FileName);
                 try
                 {
-                    System.IO.File.Copy(Path, _ContactPath, true);
+                    System.IO.File.Copy(filePath, _ContactPath, true);
                 }
                 catch (Exception ex) { }
             }
