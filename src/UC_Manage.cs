@@ -602,9 +602,9 @@ namespace Live_Prospector.Control
 
             CFormControl FormControl = new CFormControl();
             FormControl.FormText("Getting profile");
-            // NewTab2 opens the profile in another tab; the 2.5 s sleep gives it time to load
+            // NewTabAndRefresh opens the profile in another tab; the 2.5 s sleep gives it time to load
             // before scraping.
-            wb.NewTab2(driver, url);
+            wb.NewTabAndRefresh(driver, url);
             Thread.Sleep(2500);
 
             CLinkedinCleanUser cLinkedinCleanUser = new CLinkedinCleanUser()

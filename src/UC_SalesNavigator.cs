@@ -1072,7 +1072,7 @@ namespace Live_Prospector.Control
                                     {
                                         fc.FormText("Finding Email...");
                                         string companyLink = driver.FindElement(By.XPath(blockXPath + "//a[@data-anonymize='company-name']")).GetAttribute("href");
-                                        wb.NewTab1(driver, companyLink);
+                                        wb.NewTabAndGoTo(driver, companyLink);
                                         try
                                         {
                                             Thread.Sleep(3000);
@@ -1148,7 +1148,7 @@ namespace Live_Prospector.Control
                                 {
                                     try
                                     {
-                                        wb.NewTab1(driver, item.URL);
+                                        wb.NewTabAndGoTo(driver, item.URL);
                                         wb.SendServiceMessage(driver, item.Name, tb_message.Text, cb_inmail.Checked);
                                         wb.CloseLastTab(driver);
                                         wb.CloseLastTab(driver);
@@ -1848,7 +1848,7 @@ namespace Live_Prospector.Control
 
             if (url != "")
             {
-                wb.NewTab1(driver, url);
+                wb.NewTabAndGoTo(driver, url);
                 try
                 {
                     IWebElement actionLabel = driver.FindElement(By.XPath("//span[@class='pv-s-profile-actions__label']"));
