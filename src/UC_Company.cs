@@ -882,8 +882,7 @@ namespace Live_Prospector.Control
             btn_invite_start.Visible = false;
             btn_invite_stop.Visible = true;
 
-            searchThread = new ThreadStart(Invite_Start);
-            inviteThread_Thread = new Thread(searchThread);
+            inviteThread_Thread = new Thread(Invite_Start);
             inviteThread_Thread.Start();
         }
         /// <summary>
@@ -1093,8 +1092,7 @@ namespace Live_Prospector.Control
             btn_email_start.Visible = false;
             btn_email_stop.Visible = true;
 
-            searchThread = new ThreadStart(Email_Start);
-            emailThread_Thread = new Thread(searchThread);
+            emailThread_Thread = new Thread(Email_Start);
             emailThread_Thread.Start();
         }
 

@@ -312,7 +312,7 @@ namespace Live_Prospector.Control
     private void btn_Start_Click(object sender, EventArgs e)
     {
       fc.EventClick(btn_Event);
-      if (!int.TryParse(tb_limit.Text, out int limit))
+      if (!int.TryParse(tb_limit.Text, out _))
       {
         MessageBox.Show("The number you’ve entered is incorrect.");
         return;
@@ -715,8 +715,7 @@ namespace Live_Prospector.Control
       fc.EventClick(btn_Event);
       btn_invite_start.Visible = false;
       btn_invite_stop.Visible = true;
-      searchThread = Invite_Start;
-      inviteThread_Thread = new Thread(searchThread);
+      inviteThread_Thread = new Thread(Invite_Start);
       inviteThread_Thread.Start();
     }
 
@@ -892,8 +891,7 @@ namespace Live_Prospector.Control
       emailStats = true;
       btn_email_start.Visible = false;
       btn_email_stop.Visible = true;
-      searchThread = Email_Start;
-      emailThread_Thread = new Thread(searchThread);
+      emailThread_Thread = new Thread(Email_Start);
       emailThread_Thread.Start();
     }
 
@@ -1119,8 +1117,7 @@ namespace Live_Prospector.Control
       fc.EventClick(btn_Event);
       btn_message_strart.Visible = false;
       btn_message_stop.Visible = true;
-      searchThread = Message_Start;
-      messageThread_Thread = new Thread(searchThread);
+      messageThread_Thread = new Thread(Message_Start);
       messageThread_Thread.Start();
     }
 

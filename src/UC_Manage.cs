@@ -171,7 +171,7 @@ namespace Live_Prospector.Control
         {
             CFormControl FormControl = new CFormControl();
             FormControl.EventClick(btn_Event);
-            if (!int.TryParse(tb_limit.Text, out int limit))
+            if (!int.TryParse(tb_limit.Text, out _))
             {
                 MessageBox.Show("The number you’ve entered is incorrect.");
                 return;
