@@ -71,5 +71,7 @@ for log in "$out"/*.log; do
   fi
   passed=$((passed + total - fails)) failed=$((failed + fails))
 done
+# The failed tests again, with their messages, so that they stand at the end of a long output.
+grep -a -A 8 '\[FAIL\]' "$out"/*.log || true
 echo "$passed passed, $failed failed"
 [ $finished = yes ] && [ $failed -eq 0 ] && [ $passed -gt 0 ]
